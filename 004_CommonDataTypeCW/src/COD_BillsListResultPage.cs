@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+
+namespace Common.DataType.CW
+{
+  /// <summary>
+  /// 统计的结果描述类
+  /// </summary>
+  [DataContract]
+  public class COD_BillsListResultPage
+  {
+    /// <summary>
+    /// 查询返回的统计结果集合
+    /// </summary>
+    [DataMember]
+    public D_COD_BillsList[] ListInfo;
+
+    /// <summary>
+    /// 记录数
+    /// </summary>
+    [DataMember]
+    public int RowCount;
+  }
+}

@@ -1,0 +1,23 @@
+using Common.DataType.Base;
+using System.Runtime.Serialization;
+
+namespace Common.DataType.CW
+{
+    /// <summary>
+    /// 分页输出
+    /// </summary>
+    [DataContract]
+    public class MIS_WorkEarnListResultPage
+    {
+        /// <summary>
+        /// 工单信息列表
+        /// </summary>
+        [DataMember]
+        public D_MIS_WorkEarnList[] ListInfo;
+        /// <summary>
+        /// 记录总数
+        /// </summary>
+        [DataMember]
+        public int RowCount;
+    }
+}

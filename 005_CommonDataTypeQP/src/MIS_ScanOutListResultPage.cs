@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+
+namespace Common.DataType.QP
+{
+    /// <summary>
+    /// Holds an array of outbound scan rows together with an int row count.
+    /// </summary>
+    [DataContract]
+    public class MIS_ScanOutListResultPage
+    {
+        public D_MIS_ScanOutList[] ListInfo;
+
+        public int RowCount;
+    }
+}
