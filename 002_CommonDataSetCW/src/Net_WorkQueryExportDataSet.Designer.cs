@@ -357,8 +357,8 @@ namespace Common.DataSet.CW {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.Net_WorkQueryExportRowChanged != null)) {
-                    this.Net_WorkQueryExportRowChanged(this, new Net_WorkQueryExportRowChangeEvent(((Net_WorkQueryExportRow)(e.Row)), e.Action));
+                if ((this.bx != null)) {
+                    this.bx(this, new Net_WorkQueryExportRowChangeEvent(((Net_WorkQueryExportRow)(e.Row)), e.Action));
                 }
             }
 
@@ -366,8 +366,8 @@ namespace Common.DataSet.CW {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.Net_WorkQueryExportRowChanging != null)) {
-                    this.Net_WorkQueryExportRowChanging(this, new Net_WorkQueryExportRowChangeEvent(((Net_WorkQueryExportRow)(e.Row)), e.Action));
+                if ((this.bw != null)) {
+                    this.bw(this, new Net_WorkQueryExportRowChangeEvent(((Net_WorkQueryExportRow)(e.Row)), e.Action));
                 }
             }
 
@@ -375,8 +375,8 @@ namespace Common.DataSet.CW {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.Net_WorkQueryExportRowDeleted != null)) {
-                    this.Net_WorkQueryExportRowDeleted(this, new Net_WorkQueryExportRowChangeEvent(((Net_WorkQueryExportRow)(e.Row)), e.Action));
+                if ((this.ca != null)) {
+                    this.ca(this, new Net_WorkQueryExportRowChangeEvent(((Net_WorkQueryExportRow)(e.Row)), e.Action));
                 }
             }
 
@@ -384,8 +384,8 @@ namespace Common.DataSet.CW {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.Net_WorkQueryExportRowDeleting != null)) {
-                    this.Net_WorkQueryExportRowDeleting(this, new Net_WorkQueryExportRowChangeEvent(((Net_WorkQueryExportRow)(e.Row)), e.Action));
+                if ((this.bz != null)) {
+                    this.bz(this, new Net_WorkQueryExportRowChangeEvent(((Net_WorkQueryExportRow)(e.Row)), e.Action));
                 }
             }
 

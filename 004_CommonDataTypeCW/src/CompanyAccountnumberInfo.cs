@@ -1,6 +1,4 @@
 using System.Runtime.Serialization;
-using Common.Logistics.DataType.DataBase;
-using Common.Logistics.DataType.Pay;
 using Common.DataType.Base;
 
 namespace Common.DataType.CW

@@ -1,8 +1,6 @@
 namespace Common.DataType.CW
 {
     using Common.DataType.Base;
-    using Common.Logistics.DataType.DataBase;
-    using Common.Logistics.DataType.Pay;
     using System;
     using System.Runtime.Serialization;
 

@@ -1,7 +1,6 @@
 using System;
 using Common.DataType.Base;
 using System.Runtime.Serialization;
-using System.Data.OleDb;
 using Common.DataSet.QP;
 
 namespace Common.DataType.QP

@@ -1,8 +1,6 @@
 using System;
 using Common.DataType.Base;
 using System.Runtime.Serialization;
-using Common.Pub.DataClient;
-using Common.Pub.DataQueryBLL;
 using Common.DataType.Pub;
 
 namespace Common.DataType.QP

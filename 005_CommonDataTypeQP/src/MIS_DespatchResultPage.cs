@@ -1,6 +1,5 @@
 using Common.DataType.Base;
 using System.Runtime.Serialization;
-using System.Data.OleDb;
 
 
 namespace Common.DataType.QP

@@ -1,7 +1,5 @@
 using Common.DataType.Base;
 using System.Runtime.Serialization;
-using Common.Pub.DataClient;
-using Common.Pub.DataQueryBLL;
 using Common.DataType.Pub;
 
 namespace Common.DataType.QP

@@ -1,8 +1,5 @@
 using System.Runtime.Serialization;
-using Common.Logistics.DataType.DataBase;
-using Common.Logistics.DataType.Pay;
 using Common.DataType.Base;
-using Common.Logistics.DataType.ForBilling;
 
 namespace Common.DataType.QP
 {
