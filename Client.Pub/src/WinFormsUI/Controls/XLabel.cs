@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace Client.Pub.WinFormsUI.Controls
+{
+    /// <summary>
+    /// 标签
+    /// </summary>
+    public class XLabel : Label
+    {
+    }
+}
