@@ -9,6 +9,7 @@ namespace Client.EP.ShareClass
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using MaskedTextBox = Client.Pub.WinFormsUI.Controls.MaskedTextBox;
 
     /// <summary>
     /// Dialog that lets the user pick a keyword out of a station address and assign a unit and

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Common.DataSet.QP.MIS_Work;
+using static Common.DataSet.QP.MIS_Work;
 
 namespace Client.EP.ShareClass
 {

@@ -57,7 +57,7 @@ namespace Client.EP.ShareClass
         {
             Client.Pub.Tools.CompanyXML Cxml = new Client.Pub.Tools.CompanyXML();
             string strDatetime = System.DateTime.Now.ToString();
-            string Content = "http://203.0.113.10/AutoPremium/PremiumPage.aspx?User_Names=" + HttpUtility.UrlEncode(userinfo.EmployeeName) + "&User_ID=" + userinfo.EmployeeCode + "&Comapny_ID=" + userinfo.CompanyID + "&Comoany_Name=" + HttpUtility.UrlEncode(userinfo.CompanyName) + "&ResponseDate=" + strDatetime;
+            string Content = "http://" + System.Configuration.ConfigurationManager.AppSettings["PremiumHost"] + "/AutoPremium/PremiumPage.aspx?User_Names=" + HttpUtility.UrlEncode(userinfo.EmployeeName) + "&User_ID=" + userinfo.EmployeeCode + "&Comapny_ID=" + userinfo.CompanyID + "&Comoany_Name=" + HttpUtility.UrlEncode(userinfo.CompanyName) + "&ResponseDate=" + strDatetime;
             string HashContent = userinfo.EmployeeName + userinfo.EmployeeCode + userinfo.CompanyID + userinfo.CompanyName + strDatetime;   //进行md5加密
             Content = Content + "&mySign=" + SignMethod(HashContent);
             

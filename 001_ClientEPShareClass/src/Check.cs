@@ -1,13 +1,7 @@
 using System;
 using System.Data;
 using System.Collections;
-using System.Web;
-using System.Web.Security;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
-using Client.EP.ShareClass.运单.ImportDataSet;
+using static Client.EP.ShareClass.运单.ImportDataSet;
 using System.Windows.Forms;
 using Common.Contract.QP;
 using Client.Pub;

@@ -9,11 +9,9 @@ using Common.Contract.CW;
 using Common.DataType.CW;
 using Common.DataType.Pub;
 using Client.Pub.Tools;
-using Client.Pub.Common;
 using Client.Excel;
 using System.IO;
-using Client.EP.ShareClass.运单.ImportDataSet;
-using Client.EP.ShareClass.运单.Function;
+using static Client.EP.ShareClass.运单.ImportDataSet;
 using Client.Pub.WinFormsUI.Docking;
 
 

@@ -1,10 +1,11 @@
 using Client.Pub.Tools;
-using Client.EP.ShareClass.运单.ImportDataSet;
+using static Client.EP.ShareClass.运单.ImportDataSet;
 using System.Windows.Forms;
 using System.Data;
 using System;
 using Common.CheckClass.QP;
 using Common.DataType.Pub;
+using Common.DataType.QP;
 using Common.CheckClass.Tools;
 
 namespace Client.EP.ShareClass

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Client.Pub.WinFormsUI.Docking;
 using Client.Pub;
-using Common.CheckClass.CW;
-using Common.CheckClass.Pub;
 using Common.DataType.CW;
 using Common.DataSet.CW;
 using Client.Pub.Tools;

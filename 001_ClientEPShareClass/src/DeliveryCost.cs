@@ -7,6 +7,7 @@ using Client.Pub.ServiceProxyFactoryLib;
 using Common.DataType.CW;
 using Common.Contract.CW;
 using System.Text.RegularExpressions;
+using MaskedTextBox = Client.Pub.WinFormsUI.Controls.MaskedTextBox;
 namespace Client.EP.ShareClass
 {
     public class DeliveryCost : BaseForm

@@ -301,7 +301,7 @@ namespace Client.EP.ShareClass
             {
                 this.ftp1.User = "administrator";
                 this.ftp1.Password = "<FTP_PASSWORD>";
-                this.ftp1.Hostname = "203.0.113.10";
+                this.ftp1.Hostname = ConfigurationManager.AppSettings["FtpHost"];
                 this.ftp1.Port = 21;
                 this.ftp1.FtpPath = "Upload";
                 isUpFlag = true;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Client.Pub;
 using Client.Pub.Tools;
-using Client.Pub.LoginInfo;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Windows.Forms;
-using Client.Pub.Factorys.DataSource;
-using FlexCell;
 using Client.Pub.WinFormsUI.Docking;
 using Client.Pub;
 using Common.Contract.CW;
@@ -16,9 +13,6 @@ using Common.CommonTools.Pub;
 using Common.DataSet.CW;
 using Common.DataType.Base;
 using Common.DataType.Pub;
-using DevComponents.DotNetBar.SuperGrid;
-using MSplitContainer;
-using Tool;
 
 namespace Client.EP.ShareClass
 {

@@ -5,9 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using Common.DataSet.QP;
 using Common.DataType.QP;
-using Common.Contract.QP.GoodsExceptionReasonSV;
 using Common.Contract.QP;
-using Common.Contract.QP.GoodsExceptionReasonManage;
 
 namespace Client.EP.ShareClass
 {

@@ -1,3 +1,4 @@
+using Client.Pub.WinFormsUI.Controls;
 namespace Client.EP.ShareClass
 {
     partial class ReceivablesControl

@@ -1,17 +1,14 @@
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
-using System.Web;
 using System.Windows.Forms;
 using Client.EP.QP;
-using Client.EP.ShareClass.WorkOrderTrace;
 using Client.Pub;
 using Client.Pub.Tools;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Docking;
 using Common.Contract.QP;
 using Common.DataType.QP;
-using ftp.FTPClient;
 namespace Client.EP.ShareClass
 {
     public partial class WorkOrderTraceSearchList : BaseForm
@@ -67,7 +64,7 @@ namespace Client.EP.ShareClass
         private BindingSource dMISWorkAbnorBindingSource;
         private AlphanumericTextBox txtAccidentCompanyID3;
         private BindingSource dMISFlowInfoBindingSource;
-        private CompanySelect.CompanySelect csDutyCompanyID3;
+        private Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect csDutyCompanyID3;
         private XLabel label68;
         private Client.Pub.WinFormsUI.Controls.MaskedTextBox txtAccidentTime;
         private XLabel label70;
@@ -128,7 +125,7 @@ namespace Client.EP.ShareClass
         private XLabel label85;
         private TextBox PayMoney;
         private XLabel label91;
-        private CompanySelect.CompanySelect cmbClaimsUnit;
+        private Client.Pub.WinFormsUI.Controls.CompanySelect.CompanySelect cmbClaimsUnit;
         private XLabel label87;
         private XComboBox cbClaimsState;
         private TextBox txtClaimsID;

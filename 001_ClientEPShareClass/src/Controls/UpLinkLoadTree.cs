@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Common.DataType.Pub;
+using Client.Pub;
 using Common.DataSet.Pub;
 using Common.CommonTools.Pub;
 using System.Resources;

@@ -4,11 +4,9 @@ using System.Collections;
 using System.Windows.Forms;
 using Common.Contract.QP;
 using Client.Pub;
-using System.Data.SqlClient;
 using Common.CheckClass.QP;
 using Common.DataSet.Pub;
 using Client.EP.ShareClass.UserControls;
-using Client.EP.ShareClass.GetSingleNumber; 
 
 namespace Client.EP.ShareClass.订单导入
 {

@@ -2,7 +2,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Excel;
 using Client.Pub;
 using Common.CheckClass.QP;
 

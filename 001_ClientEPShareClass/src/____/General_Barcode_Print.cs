@@ -1,10 +1,4 @@
 using System.Drawing;
-using System.Web;
-using System.Web.Security;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
-using System.Web.UI.HtmlControls;
 using System.Drawing.Printing;
 
 namespace Client.EP.ShareClass.条码打印

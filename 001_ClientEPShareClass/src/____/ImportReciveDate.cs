@@ -1,10 +1,8 @@
 using System;
 using System.Text.RegularExpressions;
-using System.Web;
 using System.IO;
-using System.Data.SqlClient;
 using System.Collections;
-using Client.EP.ShareClass.运单.ImportDataSet;
+using static Client.EP.ShareClass.运单.ImportDataSet;
 using Common.DataSet.QP;
 using Common.Contract.QP;
 using Client.Pub;
