@@ -7,8 +7,6 @@ export MONO_IOMAP=all
 [ -f stubs/native/build.sh ] && bash stubs/native/build.sh
 dotnet build Client.EP.sln -nologo -v q -clp:ErrorsOnly
 if [ -n "${EP_BUILD_ROOT:-}" ]; then dll="$EP_BUILD_ROOT/bin/Tests/Debug/Tests.dll"; else dll="tests/bin/Debug/Tests.dll"; fi
-packages="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')"
-# Under Mono Application.StartupPath is the started program's folder: the runner goes beside the
-# tests, where the program folder's files (CacheTable/, ImportTemplate/, …) are copied.
-cp "$packages"/xunit.runner.console/2.9.3/tools/net472/* "$(dirname "$dll")/"
+# The build copies the runner beside Tests.dll (tests/Tests.csproj): under Mono,
+# Application.StartupPath is the runner's folder, where CacheTable/ and the program's files are.
 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$(dirname "$dll")/xunit.console.exe" "$dll" -parallel none -noshadow "$@"

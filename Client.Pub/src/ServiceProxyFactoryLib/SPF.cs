@@ -53,8 +53,6 @@ namespace Client.Pub.ServiceProxyFactoryLib
             binding.MaxBufferSize = int.MaxValue;
             binding.MaxBufferPoolSize = int.MaxValue;
             binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
-            binding.SendTimeout = TimeSpan.FromMinutes(5);
-            binding.ReceiveTimeout = TimeSpan.FromMinutes(5);
             return binding;
         }
     }

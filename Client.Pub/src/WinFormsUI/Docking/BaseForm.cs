@@ -17,11 +17,11 @@ namespace Client.Pub.WinFormsUI.Docking
         }
 
         /// <summary>
-        /// 打开本窗体的主窗体；未经主窗体打开时取当前的主窗体
+        /// 打开本窗体的主窗体；未经主窗体打开时取当前的主窗体（没有时新建一个，不显示）
         /// </summary>
         public DockMain MainWindow
         {
-            get { return mainWindow ?? DockMain.Current; }
+            get { return mainWindow ?? DockMain.Current ?? new DockMain(); }
             set { mainWindow = value; }
         }
 

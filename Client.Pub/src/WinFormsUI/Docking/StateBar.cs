@@ -27,6 +27,8 @@ namespace Client.Pub.WinFormsUI.Docking
             label.Text = string.IsNullOrEmpty(message) ? "请稍候……" : message;
             window.Controls.Add(label);
             window.Show();
+            // 界面线程接着去做同步调用：先处理完显示窗口的消息再绘制，窗口才会立即出现
+            Application.DoEvents();
             window.Refresh();
         }
 
