@@ -121,7 +121,7 @@ namespace Client.EP.ShareClass
                     {
                         // Only the owning company and its display name change. ID, destination,
                         // costs and state are left unchanged on each row.
-                        dgvr.Cells["CompanyID"].Value = companySelect2.GetSelectValue;
+                        dgvr.Cells["CompanyID"].Value = Convert.ToInt32(companySelect2.GetSelectValue);
                         dgvr.Cells["companyName"].Value = companyxml.GetCompanyNameFromID(Convert.ToInt32(companySelect2.GetSelectValue));
                     }
                     // The confirm button starts disabled in the designer, so saving is possible

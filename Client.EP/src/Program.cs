@@ -13,6 +13,9 @@ namespace Client.EP
         [STAThread]
         public static void Main()
         {
+            // Mono's WCF client posts a call's reply through the current SynchronizationContext;
+            // with the WinForms one a call made on the UI thread can wait out its whole timeout.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             SignIn(ConfigurationManager.AppSettings);
