@@ -13,8 +13,8 @@ namespace Client.EP.ShareClass
     {
     
         /// <summary>
-        /// Clears the row error and sets the workCode cell error to StrResult for each non-empty
-        /// code. StrResult stays empty, so in practice this only clears errors.
+        /// Clears the row error and sets the workCode cell error for each non-empty code: a code
+        /// that appears more than once in the table is flagged.
         /// </summary>
         public static void MultCheckWorkNumber(DataGridView dv, MIS_WorkOrderDataTable dt)
         {
@@ -49,7 +49,7 @@ namespace Client.EP.ShareClass
                 if (WorkCode != string.Empty)
                 {
                     dv.Rows[i].ErrorText = string.Empty;
-                    
+                    StrResult = WorkNumberCheck(WorkNumberList, WorkNumberListExists, WorkCode, TrustClientCode);
                     dv["workCode", i].ErrorText = StrResult;
                 }
 

@@ -99,9 +99,9 @@ namespace Client.EP.ShareClass
 					{
 
 						CompanyXML search = new CompanyXML();
-						// A code is accepted only when the looked-up ID is non-null and greater
-						// than zero.
-						if (!(search.GetCompanyObjectFromCode(zhi).ID == null || search.GetCompanyObjectFromCode(zhi).ID <= 0))
+						// A code is accepted only when a company has it and its ID is greater than
+						// zero.
+						if (!(search.GetCompanyObjectFromCode(zhi) == null || search.GetCompanyObjectFromCode(zhi).ID == null || search.GetCompanyObjectFromCode(zhi).ID <= 0))
 						{
 						}
 						else

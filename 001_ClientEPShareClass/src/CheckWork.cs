@@ -210,9 +210,8 @@ namespace Client.EP.ShareClass
                             }
                             break;
                         case "GoodsSize":
-                            // returnStr is always empty at this point, so nothing below it runs.
-                            // GoodsSize therefore always passes in this path.
-                            if (returnStr != string.Empty)
+                            // An empty size passes; a filled one must read 长*宽*高*件数.
+                            if (returnStr == string.Empty)
                             {
                                 if (dv["GoodsSize", row].Value.ToString().Trim() != string.Empty)
                                 {
@@ -531,7 +530,7 @@ namespace Client.EP.ShareClass
                             // The work number and client code are checked together. An empty
                             // result or "正常的单子" counts as a pass, and any other result is reported
                             // as a generic mismatch.
-                            string xcm = CheckWorkCode.ValidateWorkCodeByTrustClientCode(dv["WorkCode", row].Value.ToString(), zhi);
+                            string xcm = CheckWorkCode.ValidateWorkCodeByTrustClientCode(dv["workCode", row].Value.ToString(), zhi);
                             if (xcm == string.Empty)
                             {
                                 returnStr = string.Empty;
@@ -561,11 +560,11 @@ namespace Client.EP.ShareClass
                                 }
                                 if (returnStr == string.Empty)
                                 {
-                                    if (dv["WorkCode", row].Value.ToString().Length >= 3)
+                                    if (dv["workCode", row].Value.ToString().Length >= 3)
                                     {
-                                        if (dv["WorkCode", row].Value.ToString().Substring(0, 2) == "89")
+                                        if (dv["workCode", row].Value.ToString().Substring(0, 2) == "89")
                                         {
-                                            if (dv["WorkCode", row].Value.ToString().Substring(0, 3) != "890")
+                                            if (dv["workCode", row].Value.ToString().Substring(0, 3) != "890")
                                             {
                                                 returnStr = "导入信息中含有淘宝COD单,不允许导入。";
                                             }
@@ -589,11 +588,11 @@ namespace Client.EP.ShareClass
                                 }
                                 if (returnStr == string.Empty)
                                 {
-                                    if (dv["WorkCode", row].Value.ToString().Length >= 3)
+                                    if (dv["workCode", row].Value.ToString().Length >= 3)
                                     {
-                                        if (dv["WorkCode", row].Value.ToString().Substring(0, 2) == "89")
+                                        if (dv["workCode", row].Value.ToString().Substring(0, 2) == "89")
                                         {
-                                            if (dv["WorkCode", row].Value.ToString().Substring(0, 3) != "890")
+                                            if (dv["workCode", row].Value.ToString().Substring(0, 3) != "890")
                                             {
                                                 returnStr = "导入信息中含有淘宝COD单,不允许导入。";
                                             }

@@ -233,6 +233,7 @@ namespace Client.EP.ShareClass
                 }
 
             }
+            Upload.Close();
             // Drops the trailing comma; for "A,B," the result is "A,B". Because WorkCodeList is
             // appended to, codes already in it are kept in front.
             if (!string.IsNullOrEmpty(WorkCodeList))
@@ -290,8 +291,7 @@ namespace Client.EP.ShareClass
                     }
                     else//新文件
                     {                       
-                        // New-layout rows are added to dt but not appended to WorkCodeList, unlike
-                        // the other two branches.
+                        WorkCodeList = WorkCodeList + line.Substring(18, 12).Trim() + ",";
                         row = dt.NewScanRow();
                         row.WorkCode = line.Substring(18, 12).Trim();
                         row.Lines = line.Substring(12, 6).Trim();
@@ -301,6 +301,7 @@ namespace Client.EP.ShareClass
                 }
 
             }
+            Upload.Close();
             dt.AcceptChanges();
             if (WorkCodeList != string.Empty)
                 WorkCodeList = WorkCodeList.Substring(0, WorkCodeList.Length - 1);

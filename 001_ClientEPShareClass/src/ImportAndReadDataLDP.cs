@@ -45,6 +45,7 @@ namespace Client.EP.ShareClass
                     flag = true;
                 }
             }
+            reader.Close();
             // Marks the rows as unchanged, so later code cannot tell them apart as newly added.
             dt.AcceptChanges();
         }

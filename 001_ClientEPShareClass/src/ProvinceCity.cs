@@ -72,6 +72,7 @@ namespace Client.EP.ShareClass
                             }
                             else
                             {
+                                this.txtCityAera.Text = xGdvCityArea["province", 0].Value.ToString().Trim() + xGdvCityArea["city", 0].Value.ToString().Trim() + xGdvCityArea["area", 0].Value.ToString().Trim();
                                 this.panel1.Visible = false;
                             }
                         }

@@ -39,7 +39,7 @@ namespace Client.EP.ShareClass
                         Client.Pub.WinFormsUI.Controls.MaskedTextBox mtb = (Client.Pub.WinFormsUI.Controls.MaskedTextBox)ctr;
                         mtb.Text = pInfo.GetValue(obj, null) == null ? "" : pInfo.GetValue(obj, null).ToString();
                         break;
-                    case "IntegerTextBox":
+                    case "XTextBox_Integer":
                         XTextBox_Integer itb = (XTextBox_Integer)ctr;
                         itb.Text = pInfo.GetValue(obj, null) == null ? "0" : pInfo.GetValue(obj, null).ToString();
                         break;

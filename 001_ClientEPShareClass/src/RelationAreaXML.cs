@@ -62,7 +62,7 @@ namespace Client.EP.ShareClass
                 OperationArea = row.IsOperationAreaNull() ? "" : row.OperationArea,
                 State = row.IsStateNull() ? 0 : row.State,
             };
-            return Common.CommonTools.Pub.DataTableHelper.ToArray(this.ds.Tables["Set_RelationArea"], converter);
+            return Common.CommonTools.Pub.DataTableHelper.ToArray(SearchDataByCityAreaId(CityAreaID).Tables["Set_RelationArea"], converter);
         }
     }
 }
