@@ -9,9 +9,14 @@ namespace Tests
     /// The shell (DockMain): opens screens by DLL and class name, and its toolbar reaches the
     /// active screen as that screen's button state allows.
     /// </summary>
-    public class ShellTests
+    public class ShellTests : IClassFixture<ServerFixture>
     {
         private const string Dll = "Client.EP.ShareClass.dll";
+
+        // HomePage asks the server for its figures when it opens.
+        public ShellTests(ServerFixture server)
+        {
+        }
 
         private static ToolStripItem ToolbarButton(DockMain shell, string key)
         {

@@ -1437,6 +1437,74 @@ namespace Client.EP.ShareClass
 
         protected void GetSearchInfo()
         {
+            try
+            {
+                IWorkOrderServices iWorkOrder = ServiceProxyFactoryLib.SPF.Create<IWorkOrderServices>("QP.WorkOrderServices_SRV");
+                FristPage = new D_QP_FristPageInfo();
+                FristPage.CompanyID = DockContent.userinfo.CompanyID;
+                if (type == 688)//网点：另有本单位应付的网络费用
+                {
+                    ResultPage = iWorkOrder.SearchFristPageOperatorInfo(FristPage);
+                    Result = new D_QP_FristPageInfoPage { ListInfo = ResultPage.ListInfo, StateList = ResultPage.StateList, FristPageList = ResultPage.FristPageList, Account = ResultPage.Account };
+                    xDataGridView2.DataSource = ResultPage.NetCostList;
+                    foreach (DataGridViewRow dgvr in xDataGridView2.Rows)
+                    {
+                        dgvr.Cells["typeValueName"].Value = replace.GetObjectFromID("网络费用类型", "", Convert.ToInt32(dgvr.Cells["CostType"].Value)).ItemName;
+                    }
+                }
+                else
+                {
+                    Result = iWorkOrder.SearchFristPageInfo(FristPage);
+                }
+                StateObj = Result.StateList;
+                account = Result.Account;
+                FristPage = Result.FristPageList;
+                //单位状态
+                string[] warning = { "正常", "预警", "锁定" };
+                txtCompanyState.Text = StateObj.CompanyState == null ? "" : replace.GetObjectFromID("网络单位状态", "", StateObj.CompanyState.Value).ItemName;
+                txtWarningStatePrepaid.Text = StateObj.WarningStatePrepaid == null ? "" : warning[StateObj.WarningStatePrepaid.Value];
+                txtWarningStateRiskmargin.Text = StateObj.WarningStateRiskmargin == null ? "" : warning[StateObj.WarningStateRiskmargin.Value];
+                //预付款账户
+                txtCostPrepaid.Text = Convert.ToString(StateObj.CostPrepaid);
+                txtBalanceCostPrepaid.Text = Convert.ToString(StateObj.CostPrepaidBalance);
+                txtCostPrepaidUse.Text = Convert.ToString(StateObj.CostPrepaidUse);
+                txtCostPrepaidBase.Text = Convert.ToString(StateObj.CostPrepaidBase);
+                txt.Text = Convert.ToString(StateObj.CostPrepaidLastWeek);
+                txtCostPrepaidUpdateTime.Text = string.Format("{0:yyyy-MM-dd}", StateObj.CostPrepaidUpdateTime);
+                //保证金明细；预警值=（未存款金额+预付款欠款额）/信用评估金额
+                txtCostRiskmargin.Text = Convert.ToString(StateObj.CostRiskmargin);
+                txtBalanceCostRiskmargin.Text = Convert.ToString(StateObj.CostRiskmarginBalance);
+                txtCostCreditRating.Text = Convert.ToString(StateObj.CostRiskmarginCreditRating);
+                txtCostRiskmarginRate.Text = StateObj.CostRiskmarginCreditRating > 0 ? ((StateObj.CostRiskmarginBalance.GetValueOrDefault() + Math.Max(0m, -StateObj.CostPrepaidBalance.GetValueOrDefault())) * 100 / StateObj.CostRiskmarginCreditRating.Value).ToString("0.##") + "%" : "";
+                txtCostRiskmarginUpdateTime.Text = string.Format("{0:yyyy-MM-dd}", StateObj.CostRiskmarginUpdateTime);
+                //账户信息
+                txtSilverNetName.Text = account.SilverNetName;
+                txtSilverNetAccount.Text = account.SilverNetAccount;
+                txtSilverNetBank.Text = account.SilverNetBank;
+                //其它提示
+                linkNotSign.Text = Convert.ToString(FristPage.NotSign);
+                linkNotBack.Text = Convert.ToString(FristPage.NotBack);
+                linkSignNotPay.Text = Convert.ToString(FristPage.SignNotPay);
+                linkNotSignNotPay.Text = Convert.ToString(FristPage.NotSignNotPay);
+                linkMathOut.Text = Convert.ToString(FristPage.MathOut);
+                linkMathNetCost.Text = Convert.ToString(FristPage.MathNetCost);
+                linkArbitration.Text = Convert.ToString(FristPage.Arbitration);
+                linkEndArbitration.Text = Convert.ToString(FristPage.EndArbitration);
+                linkArbitraed.Text = Convert.ToString(FristPage.Arbitraed);
+                LinkClaimUnit.Text = Convert.ToString(FristPage.ClaimUnitCount);
+                LinkClaimState.Text = Convert.ToString(FristPage.ClaimStateCount);
+                LinkDutyUnit.Text = Convert.ToString(FristPage.DutyUnitCount);
+                //充值记录
+                xDataGridView1.DataSource = Result.ListInfo.ListInfo;
+                foreach (DataGridViewRow dgvr in xDataGridView1.Rows)
+                {
+                    dgvr.Cells["AddCostTypeName"].Value = Convert.ToInt32(dgvr.Cells["addCostType1"].Value) == 0 ? "预付款" : "保证金";
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("查询出错,请重试!" + ex.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void linkNotSign_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
