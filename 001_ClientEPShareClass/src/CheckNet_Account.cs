@@ -1403,6 +1403,7 @@ namespace Client.EP.ShareClass
             // 
             // cmpayNameH
             // 
+            this.cmpayNameH.DataPropertyName = "cmpayNameH";
             this.cmpayNameH.HeaderText = "单位名称";
             this.cmpayNameH.Name = "cmpayNameH";
             this.cmpayNameH.ReadOnly = true;
@@ -2153,12 +2154,12 @@ namespace Client.EP.ShareClass
                     sb.Show("");
                     OptionCollectionList = Client.Pub.ServiceProxyFactoryLib.SPF.Create<IMIS_CollectionMonitorServices>("CW.MIS_CollectionMonitor_SRV");
                     DataSet ds = OptionCollectionList.SelectAccountArchInfoExport(ArchObj);
-                    DataTable newDataTable = new DataTable();
+                    DataTable newDataTable = ds.Tables[0].Copy();
                     newDataTable.Columns.Add("cmpayNameH");
                     
                     foreach (DataRow dgvRow in newDataTable.Rows)
                     {
-                        dgvRow["cmpayNameH"] = Cxml.GetCompanyNameAndCodeFromID(Convert.ToInt32(dgvRow["compID"]));
+                        dgvRow["cmpayNameH"] = Cxml.GetCompanyNameAndCodeFromID(Convert.ToInt32(dgvRow["CompanyID"]));
                     }
                     
                     DataTable DT = new DataTable();

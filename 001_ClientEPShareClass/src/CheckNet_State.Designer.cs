@@ -1508,6 +1508,7 @@ namespace Client.EP.ShareClass
             // 
             // CompanyName
             // 
+            this.CompanyName.DataPropertyName = "CompanyIDS";
             this.CompanyName.HeaderText = "单位";
             this.CompanyName.Name = "CompanyName";
             // 
@@ -1528,11 +1529,13 @@ namespace Client.EP.ShareClass
             // 
             // Cooperations
             // 
+            this.Cooperations.DataPropertyName = "CooperationS";
             this.Cooperations.HeaderText = "合作状态";
             this.Cooperations.Name = "Cooperations";
             // 
             // CompanyStateTexts
             // 
+            this.CompanyStateTexts.DataPropertyName = "CompanyStateS";
             this.CompanyStateTexts.HeaderText = "公司状态";
             this.CompanyStateTexts.Name = "CompanyStateTexts";
             // 

@@ -79,10 +79,10 @@ namespace Client.EP.ShareClass
            }
            Cxml = new CompanyXML();
            rep = new IDReplace();
-           // ListObj is public and GetInfo has not run yet at this point, so a caller must assign
-           // ListObj before the form loads. A non-null StartUnit preselects that company before
-           // the first search.
-           if (ListObj.StartUnit != null)
+           // ListObj is public and GetInfo has not run yet at this point: a caller may assign it
+           // before the form loads (opened as a tab it is null). A non-null StartUnit preselects
+           // that company before the first search.
+           if (ListObj != null && ListObj.StartUnit != null)
            {
                companySelect1.SetCurCompanyID(Convert.ToInt32(ListObj.StartUnit));
            }

@@ -135,14 +135,11 @@ namespace Client.EP
 
         /// <summary>
         /// 导入表格的调用方式：选中的行交给 AutoBuildWorkNumber，它打开 BuildWorkCode 并把生成的单号填入 WorkCode 列
+        /// （表格不绑定数据表：Mono 下 AcceptChanges 会重置绑定的表格，选中的行随之失效）
         /// </summary>
         private static void BuildWorkCodes(DockMain main)
         {
             MIS_WorkOrderDataTable table = new MIS_WorkOrderDataTable();
-            for (int i = 0; i < 10; i++)
-            {
-                table.Rows.Add(table.NewRow());
-            }
             using (Form form = new Form())
             {
                 form.Text = "批量生成工作单号";
@@ -152,7 +149,8 @@ namespace Client.EP
                 grid.Dock = DockStyle.Fill;
                 grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
                 grid.AllowUserToAddRows = false;
-                grid.DataSource = table;
+                grid.Columns.Add("WorkCode", "工作单号");
+                grid.Rows.Add(10);
                 Button build = new Button();
                 build.Text = "为选中行生成单号";
                 build.Dock = DockStyle.Top;

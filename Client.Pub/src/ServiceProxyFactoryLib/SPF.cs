@@ -13,6 +13,12 @@ namespace Client.Pub.ServiceProxyFactoryLib
     {
         private static readonly Dictionary<string, object> factories = new Dictionary<string, object>();
 
+        static SPF()
+        {
+            // 调用方不关闭通道：留下的连接稍后才释放，连续调用不能只等默认的两个连接
+            System.Net.ServicePointManager.DefaultConnectionLimit = 64;
+        }
+
         public static T Create<T>(string name) where T : class
         {
             return Create<T>(ClientParameter.BindingType, ClientParameter.ServerAddress, name);
