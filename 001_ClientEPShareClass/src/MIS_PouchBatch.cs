@@ -288,8 +288,9 @@ namespace Client.EP.ShareClass
                 {
                     str = str + item.WorkCode + ",";
                 }
-                // Removes the trailing comma from the code list sent to SelectPouchWorkOrder.
-                str = str.Substring(0, str.Length - 1);
+                // Removes the trailing comma from the code list sent to SelectPouchWorkOrder; a bag
+                // with no waybills gives an empty list and the notice below.
+                str = str.TrimEnd(',');
                 try
                 {
                     iPouchServices = Client.Pub.ServiceProxyFactoryLib.SPF.Create<Common.Contract.QP.IPouchServices>("ZALRIZA.PouchServices_SRV");
@@ -470,8 +471,9 @@ namespace Client.EP.ShareClass
             else
             {
 
-                // Voiding sends Dstate 1 with the current employee and time through SaveMIS_Pouch,
-                // not through AddMIS_Pouch.
+                // Voiding sends the bag code with Dstate 1 and the current employee and time through
+                // SaveMIS_Pouch, not through AddMIS_Pouch.
+                d_MIS_Pouch.PouchCode = this.txtPouchCode.Text.Trim();
                 d_MIS_Pouch.Dstate = 1;
                 d_MIS_Pouch.DstateName = DockContent.userinfo.EmployeeName;
                 d_MIS_Pouch.DstateTime = DateTime.Now;

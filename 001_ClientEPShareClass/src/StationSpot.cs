@@ -193,6 +193,8 @@ namespace Client.EP.ShareClass
                         }
                     }
                 }
+                // Rows that failed keep their error marks: the grid is reloaded only when all rows were saved.
+                if (str.Length > 0) return;
             }
             catch(Exception ex)
             {
@@ -204,8 +206,6 @@ namespace Client.EP.ShareClass
            
            
             // The grid is reloaded with the current date, unit and address filters after a save.
-            // This re-query replaces the data source, so any ErrorText set just above is shown
-            // only until it runs.
             btnSearch_Click(null, null);
         }
 

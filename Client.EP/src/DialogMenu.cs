@@ -22,12 +22,15 @@ namespace Client.EP
             ToolStripMenuItem menu = new ToolStripMenuItem("对话框(&D)");
             Item(menu, "修改关键字", delegate
             {
-                int id;
-                if (!int.TryParse(Ask("关键字编号："), out id)) return;
+                // 调用方传入关键字记录：编号、所属站点和关键字
+                string[] values = (Ask("关键字编号,站点编号,关键字：") ?? "").Split(',', '，');
+                int id, station;
+                if (values.Length < 3 || !int.TryParse(values[0], out id) || !int.TryParse(values[1], out station)) return;
                 D_Set_StationKeyWords keyWords = new D_Set_StationKeyWords();
                 keyWords.ID = id;
-                keyWords.StationID = DockContent.userinfo.CompanyID;
-                Show(main, new UpdateMainArea(DockContent.userinfo.CompanyID) { keyWords = keyWords });
+                keyWords.StationID = station;
+                keyWords.KeyWords = values[2].Trim();
+                Show(main, new UpdateMainArea(station) { keyWords = keyWords });
             });
             Item(menu, "批量生成工作单号", delegate { BuildWorkCodes(main); });
             Item(menu, "分单信息", delegate
@@ -68,6 +71,7 @@ namespace Client.EP
                 if (string.IsNullOrEmpty(pouchCode)) return;
                 Show(main, new MIS_PouchBatch { flage = 1, PouchCode = pouchCode });
             });
+            Item(menu, "作废合包信息", delegate { Show(main, new MIS_PouchBatch { flage = 2 }); });
             Item(menu, "库区操作指令设置", delegate
             {
                 long? workId = WorkID(Ask("运单号："));

@@ -12,13 +12,14 @@ namespace Server.Services
 	public partial class Services : IPouchServices
 	{
 		/// <summary>
-		/// One row per code. ScaninType is the type of the waybill's last scan at companyId
-		/// (Waybill scan types: 3 到件, 5/6 返货 …), or −1 when it has none there or is unknown.
+		/// One row per code (a code listed again, another piece of the same waybill, adds no row).
+		/// ScaninType is the type of the waybill's last scan at companyId (Waybill scan types:
+		/// 3 到件, 5/6 返货 …), or −1 when it has none there or is unknown.
 		/// </summary>
 		public D_MIS_PouchWorkOrder[] SelectPouchWorkOrder(string workCodes, int companyId)
 		{
 			List<D_MIS_PouchWorkOrder> rows = new List<D_MIS_PouchWorkOrder>();
-			foreach (string code in (workCodes ?? "").Split(',').Select(c => c.Trim()).Where(c => c != ""))
+			foreach (string code in (workCodes ?? "").Split(',').Select(c => c.Trim()).Where(c => c != "").Distinct())
 			{
 				Waybill w = S.Waybill.Rows.FirstOrDefault(o => o.WorkCode == code && o.Dstate != 1);
 				if (w == null)
@@ -34,10 +35,10 @@ namespace Server.Services
 			return rows.ToArray();
 		}
 
-		/// <summary>The waybills in the active pouch of that code.</summary>
+		/// <summary>The waybills in the pouch of that code, voided or not (the form shows who voided it).</summary>
 		public D_MIS_PouchWork[] SelectPouchByCode(string pouchCode)
 		{
-			return S.MIS_PouchWork.Where(p => p.PouchCode == pouchCode && PouchActive(pouchCode)).ToArray();
+			return S.MIS_PouchWork.Where(p => p.PouchCode == pouchCode).ToArray();
 		}
 
 		public MIS_PouchResultPage SearchMIS_Pouch(D_MIS_Pouch q)

@@ -55,14 +55,23 @@ namespace Server.Services
 			return S.MIS_StorageCommand.Where(c => c.WorkID == workId && c.Dstate != 1).Count();
 		}
 
-		/// <summary>Changes only the members sent, so the unit's answer keeps the warehouse's instruction.</summary>
+		/// <summary>
+		/// Changes only the members sent, so the unit's answer keeps the warehouse's instruction and
+		/// the other way round. The notes arrive as "" when not sent: each is kept unless its
+		/// command is sent.
+		/// </summary>
 		public int SaveMIS_StorageCommand(D_MIS_StorageCommand command)
 		{
 			D_MIS_StorageCommand row = CommandOf(command.WorkID);
 			if (row == null)
 				return 1;
+			string unitNote = row.WriteUnitNote, storageNote = row.StorageNote;
 			command.ID = row.ID;
 			Data.Merge(command, row);
+			if (command.WriteUnitCommand == null)
+				row.WriteUnitNote = unitNote;
+			if (command.StorageCommand == null)
+				row.StorageNote = storageNote;
 			return 0;
 		}
 
