@@ -9,9 +9,10 @@ dotnet build Client.EP.sln -nologo -v q -clp:ErrorsOnly
 if [ -n "${EP_BUILD_ROOT:-}" ]; then dll="$EP_BUILD_ROOT/bin/Tests/Debug/Tests.dll"; else dll="tests/bin/Debug/Tests.dll"; fi
 # The build copies the runner beside Tests.dll (tests/Tests.csproj): under Mono,
 # Application.StartupPath is the runner's folder, where CacheTable/ and the program's files are.
+# No separate AppDomain: Mono's would give a BaseDirectory without its trailing slash.
 out="$(mktemp)"
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$(dirname "$dll")/xunit.console.exe" "$dll" -parallel none -noshadow "$@" 2>&1 | tee "$out"
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$(dirname "$dll")/xunit.console.exe" "$dll" -parallel none -noshadow -noappdomain "$@" 2>&1 | tee "$out"
 rc=${PIPESTATUS[0]}
 set -e
 # xunit's summary as the plain closing line CI reads: "xunit: N passed, N failed, N skipped".

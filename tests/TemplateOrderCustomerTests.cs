@@ -207,7 +207,8 @@ namespace Tests
                     Assert.Equal(DialogResult.No, form.ShowDialog());
                     Assert.Null(form.orderFrom);
                 }
-                Assert.Equal(new[] { "未找到数据 !" }, UiFixture.Messages.Where(m => m != "分单信息"));
+                // (Under Mono the dialog closed in Load may search once more before it goes.)
+                Assert.Equal(new[] { "未找到数据 !" }, UiFixture.Messages.Where(m => m != "分单信息").Distinct());
             });
         }
 

@@ -431,7 +431,7 @@ namespace Client.EP.ShareClass
                 dnarlogic.ReciveUserID = DockContent.userinfo.EmployeeCode;//接受人
                 dnarlogic.ArbitrationID = ID;//外连接
                 dnarlogic.MessageContent = txtTreatmentadvice.Text;//处理意见
-                dnarlogic.MessageFile = FileName;//附件
+                dnarlogic.MessageFile = Path.GetFileName(FileName);//附件
                 lArbitration.Add(dnarlogic);
  
                 #endregion

@@ -86,7 +86,7 @@ namespace Client.EP
                 string code = Ask("运单号：");
                 long? workId = WorkID(code);
                 if (workId == null) return;
-                Show(main, new WorkOrderTraceSearchList(workId.Value, code, workId.ToString(), -1));
+                Show(main, new WorkOrderTraceSearchList(workId.Value, code, workId.ToString(), 0));
             });
             Item(menu, "投诉仲裁明细", delegate
             {
