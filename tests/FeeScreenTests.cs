@@ -10,6 +10,7 @@ using Client.Pub.WinFormsUI.Controls.CompanySelect.Core;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataType.CW;
 using Xunit;
+using static Tests.UiFixture;
 
 namespace Tests
 {
@@ -27,21 +28,6 @@ namespace Tests
         {
             this.server = server;
             server.Reset();
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        private static void Raise(object target, string handler, params object[] args)
-        {
-            target.GetType().GetMethod(handler, Private).Invoke(target, args);
-        }
-
-        private static void Click(Control form, string button)
-        {
-            Find<Button>(form, button).PerformClick();
         }
 
         /// <summary>Picks a unit in a company selector's tree as the user's click does.</summary>

@@ -9,6 +9,7 @@ using Client.EP.ShareClass;
 using Client.EP.ShareClass.条码打印;
 using Client.Pub.WinFormsUI.Controls;
 using Xunit;
+using static Tests.UiFixture;
 
 namespace Tests
 {
@@ -20,16 +21,6 @@ namespace Tests
     public class LibraryPartTests : IClassFixture<ServerFixture>
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        private static void Raise(object target, string handler, params object[] args)
-        {
-            target.GetType().GetMethod(handler, Private).Invoke(target, args);
-        }
 
         [Fact]
         public void LabelIsDrawnWithTheWorkCodeAsCode39()

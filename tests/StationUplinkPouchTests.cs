@@ -9,6 +9,7 @@ using Client.Pub.WinFormsUI.Controls.CompanySelect.Core;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataType.QP;
 using Xunit;
+using static Tests.UiFixture;
 
 namespace Tests
 {
@@ -26,16 +27,6 @@ namespace Tests
         {
             this.server = server;
             server.Reset();
-        }
-
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
-        private static void Click(Control form, string button)
-        {
-            Find<Button>(form, button).PerformClick();
         }
 
         private static void Call(object form, string method, params object[] args)

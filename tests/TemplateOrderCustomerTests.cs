@@ -8,6 +8,7 @@ using Client.Pub.WinFormsUI.Controls.CompanySelect;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataType.QP;
 using Xunit;
+using static Tests.UiFixture;
 
 namespace Tests
 {
@@ -24,16 +25,6 @@ namespace Tests
         {
             this.fixture = fixture;
             fixture.Reset();
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
-        private static void Click(Control root, string button)
-        {
-            Find<Button>(root, button).PerformClick();
         }
 
         /// <summary>A grid event the user raises with the mouse (no public way to raise it).</summary>
