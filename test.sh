@@ -12,7 +12,7 @@ if [ -n "${EP_BUILD_ROOT:-}" ]; then dll="$EP_BUILD_ROOT/bin/Tests/Debug/Tests.d
 # No separate AppDomain: Mono's would give a BaseDirectory without its trailing slash.
 out="$(mktemp)"
 set +e
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$(dirname "$dll")/xunit.console.exe" "$dll" -parallel none -noshadow -noappdomain "$@" 2>&1 | tee "$out"
+timeout 2400 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$(dirname "$dll")/xunit.console.exe" "$dll" -parallel none -noshadow -noappdomain "$@" 2>&1 | tee "$out"
 rc=${PIPESTATUS[0]}
 set -e
 # xunit's summary as the plain closing line CI reads: "xunit: N passed, N failed, N skipped".
