@@ -72,7 +72,7 @@ namespace Client.EP.ShareClass
         {
             // Unchecking fires CheckStateChanged, which runs CloseCom and sets HavFlag back to 0
             // before the form closes.
-            myCheckBox2.Checked = false;
+            myCheckBox2.CheckState = CheckState.Unchecked;
         }
         /// <summary>
         /// 循环调用称重事件
