@@ -196,10 +196,7 @@ namespace Client.EP.ShareClass.公共类库
                         if (strline.IndexOf(',') > 0)
                         {
                             strLines = Client.EP.ShareClass.公共类库.ImportReciveDate.GetlinesContex(strline);
-                            // For inbound comma lines the last character of the first field is
-                            // dropped, e.g. "AB1234X,W01" gives WorkCode "AB1234". A one-character
-                            // field becomes empty.
-                            ro.WorkCode = strLines[0].Substring(0, strLines[0].Length - 1);
+                            ro.WorkCode = strLines[0];
                             ro.WriteCode = strLines[1];
                         }
                         else
