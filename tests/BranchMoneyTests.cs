@@ -9,11 +9,11 @@ using System.Xml.Linq;
 using Client.EP.ShareClass;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.WinFormsUI.Controls.CompanySelect;
-using Client.Pub.WinFormsUI.Controls.CompanySelect.Core;
 using Client.Pub.WinFormsUI.Docking;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
+using static Tests.UiFixture;
 
 namespace Tests
 {
@@ -37,34 +37,6 @@ namespace Tests
         {
             shell.OpenNewFormInDockPanel("Client.EP.ShareClass.dll", typeof(T).FullName, typeof(T).Name, "");
             return shell.MdiChildren.OfType<T>().Single();
-        }
-
-        private static T F<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, Any).GetValue(form);
-        }
-
-        private static void Click(object form, string button)
-        {
-            F<Button>(form, button).PerformClick();
-        }
-
-        private static void Raise(object form, string handler, int column, int row)
-        {
-            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, new DataGridViewCellEventArgs(column, row) });
-        }
-
-        /// <summary>Picks a unit in the drop-down tree as the user does (raises AfterSelect).</summary>
-        private static void Pick(CompanySelect select, int id, bool withSubUnits = false)
-        {
-            select.ChangeCheckBoxState = withSubUnits;
-            TreeNode node = select.comboBoxTreeView1.TreeView.Nodes.Find(id.ToString(), true)[0];
-            typeof(ComboBoxTreeView).GetMethod("SelectNode", Any).Invoke(select.comboBoxTreeView1, new object[] { node });
-        }
-
-        private static List<string> Column(DataGridView grid, string column)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
         }
 
         /// <summary>Clicks the shell's 导出 and saves the file where the test says; returns the rows of its sheet.</summary>
@@ -96,50 +68,33 @@ namespace Tests
             return Path.Combine(Path.GetTempPath(), "BranchMoneyTests-" + name + ".xls");
         }
 
-        private static void InShell(Action<DockMain> body)
-        {
-            UiFixture.Run(delegate
-            {
-                DockMain shell = new DockMain();
-                shell.Show();
-                try
-                {
-                    body(shell);
-                }
-                finally
-                {
-                    shell.Close();
-                }
-            });
-        }
-
         [Fact]
         public void StatesAreSearchedByUnitsAndWarningThenModifiedRefreshedLoggedAndExported()
         {
-            InShell(delegate (DockMain shell)
+            WithShell(delegate (DockMain shell)
             {
                 CheckNet_State screen = Open<CheckNet_State>(shell);
-                DataGridView grid = F<DataGridView>(screen, "xDataGridView1");
+                DataGridView grid = Get<DataGridView>(screen, "xDataGridView1");
 
                 // 含下级 on 上海配送中心 hands the query the centre and its three branches.
-                Pick(F<CompanySelect>(screen, "companySelect1"), 4, true);
+                Pick(screen, "companySelect1", 4, true);
                 Click(screen, "btnSearch");
                 Assert.Equal(new[] { "101", "102", "103" }, Column(grid, "CompanyID"));
                 Assert.Equal(new[] { "0101上海浦东营业部", "0102上海闵行营业部", "0103上海嘉定营业部" }, Column(grid, "CompanyName"));
                 Assert.Equal("终止合作", grid.Rows[2].Cells["Cooperations"].Value);
 
                 // 预付款预警状态 = 预警 keeps the branches whose prepaid balance is under the floor.
-                F<CheckBox>(screen, "ckwarningStatePrepaid").Checked = true;
-                F<ComboBox>(screen, "cmbItemName").SelectedIndex = 1;
+                Get<CheckBox>(screen, "ckwarningStatePrepaid").Checked = true;
+                Get<ComboBox>(screen, "cmbItemName").SelectedIndex = 1;
                 Click(screen, "btnSearch");
                 Assert.Equal(new[] { "102", "103" }, Column(grid, "CompanyID"));
                 Assert.Empty(UiFixture.Messages);
 
                 // 修改 (permission 105): 102 becomes 保证金不足 with a 24-hour lock time, two records logged.
-                Raise(screen, "xDataGridView1_CellDoubleClick", 0, 0);
-                Assert.True(F<Button>(screen, "Modifybtn").Enabled);
-                F<ComboBox>(screen, "comboBox1").SelectedValue = 2;
-                F<TextBox>(screen, "txtCostRiskmarginLockTime").Text = "24";
+                Raise(screen, "xDataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+                Assert.True(Get<Button>(screen, "Modifybtn").Enabled);
+                Get<ComboBox>(screen, "comboBox1").SelectedValue = 2;
+                Get<TextBox>(screen, "txtCostRiskmarginLockTime").Text = "24";
                 Click(screen, "Modifybtn");
                 Assert.Equal("修改数据成功!", UiFixture.Messages.Last());
                 Common.DataType.CW.D_Net_State st = server.Store.Net_State.Find(2);
@@ -150,22 +105,22 @@ namespace Tests
                     .Select(m => m.ColName + ":" + m.OldValue + ">" + m.NewValue).ToArray());
 
                 // 刷新单位状态 recomputes 102 from its balances: only the prepaid warning, so 正常 again.
-                Raise(screen, "xDataGridView1_CellDoubleClick", 0, 0);
+                Raise(screen, "xDataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
                 Click(screen, "btnRefresh");
                 Assert.Equal(0, st.CompanyState);
                 Assert.Equal(1, st.WarningStatePrepaid);
 
                 // The modification-record tab reads what the save logged, translated.
-                F<TabControl>(screen, "tabControl1").SelectedIndex = 2;
-                Pick(F<CompanySelect>(screen, "csModifyCompany"), 102);
+                Get<TabControl>(screen, "tabControl1").SelectedIndex = 2;
+                Pick(screen, "csModifyCompany", 102);
                 Click(screen, "btnModifySearch");
-                DataGridView records = F<DataGridView>(screen, "dgvModifyRecord");
+                DataGridView records = Get<DataGridView>(screen, "dgvModifyRecord");
                 Assert.Equal(new[] { "网络状态", "风险保证金锁定时间" }, Column(records, "ColName").OrderBy(s => s, StringComparer.Ordinal).ToArray());
                 DataGridViewRow state = records.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["ColName"].Value == "网络状态");
                 Assert.Equal(new[] { "正常", "保证金不足" }, new[] { state.Cells["oldValueName"].Value, state.Cells["NewValueName"].Value });
 
                 // Export writes every matching state under the grid's visible headers.
-                F<TabControl>(screen, "tabControl1").SelectedIndex = 0;
+                Get<TabControl>(screen, "tabControl1").SelectedIndex = 0;
                 List<List<string>> sheet = Export(shell, TempXls("states"));
                 Assert.Equal(3, sheet.Count);
                 Assert.Equal(new[] { "单位", "对应结算单位", "合作状态", "公司状态" }, sheet[0].Take(4));
@@ -177,15 +132,15 @@ namespace Tests
         [Fact]
         public void PagerClickAsksServerForNextPage()
         {
-            InShell(delegate (DockMain shell)
+            WithShell(delegate (DockMain shell)
             {
                 CheckNet_State screen = Open<CheckNet_State>(shell);
-                TurnPage pager = F<TurnPage>(screen, "turnPage1");
+                TurnPage pager = Get<TurnPage>(screen, "turnPage1");
                 pager.SingerPageRows = 4;
                 pager.GetCountRowsState = true;
-                Pick(F<CompanySelect>(screen, "companySelect1"), 1, true);
+                Pick(screen, "companySelect1", 1, true);
                 Click(screen, "btnSearch");
-                DataGridView grid = F<DataGridView>(screen, "xDataGridView1");
+                DataGridView grid = Get<DataGridView>(screen, "xDataGridView1");
                 Assert.Equal(new[] { "101", "102", "103", "104" }, Column(grid, "CompanyID"));
 
                 pager.Controls.OfType<Button>().Single(b => b.Text == "下页").PerformClick();
@@ -197,12 +152,12 @@ namespace Tests
         [Fact]
         public void TopUpRaisesBalanceRecomputesWarningAndRecordsAreSearchedAndExported()
         {
-            InShell(delegate (DockMain shell)
+            WithShell(delegate (DockMain shell)
             {
                 CheckNet_State screen = Open<CheckNet_State>(shell);
-                F<TabControl>(screen, "tabControl1").SelectedIndex = 1;
-                Pick(F<CompanySelect>(screen, "companySelect2"), 102);
-                F<TextBox>(screen, "txtAddPrepaidCost").Text = "1000";
+                Get<TabControl>(screen, "tabControl1").SelectedIndex = 1;
+                Pick(screen, "companySelect2", 102);
+                Get<TextBox>(screen, "txtAddPrepaidCost").Text = "1000";
                 Click(screen, "btnSave");
                 Assert.Equal("保存数据成功!", UiFixture.Messages.Last());
                 Common.DataType.CW.D_Net_State st = server.Store.Net_State.Find(2);
@@ -210,11 +165,11 @@ namespace Tests
                 Assert.Equal(0, st.WarningStatePrepaid);
 
                 // A deposit top-up with a new credit rating (permission 104).
-                Pick(F<CompanySelect>(screen, "companySelect2"), 102);
-                Assert.True(F<TextBox>(screen, "txtCostRiskmarginCreditRating").Enabled);
-                F<RadioButton>(screen, "radRiskmargin").Checked = true;
-                F<TextBox>(screen, "txtAddPrepaidCost").Text = "500";
-                F<TextBox>(screen, "txtCostRiskmarginCreditRating").Text = "3000";
+                Pick(screen, "companySelect2", 102);
+                Assert.True(Get<TextBox>(screen, "txtCostRiskmarginCreditRating").Enabled);
+                Get<RadioButton>(screen, "radRiskmargin").Checked = true;
+                Get<TextBox>(screen, "txtAddPrepaidCost").Text = "500";
+                Get<TextBox>(screen, "txtCostRiskmarginCreditRating").Text = "3000";
                 Click(screen, "btnSave");
                 Assert.Equal(2500m, st.CostRiskmarginBalance);
                 Assert.Equal(3000m, st.CostRiskmarginCreditRating);
@@ -222,9 +177,9 @@ namespace Tests
                     .Select(r => r.AddCostType + ":" + r.BeginCost + ">" + r.EndCost + ":" + r.WriteCode).ToArray());
 
                 // Today's records of 102: the seed one and the two top-ups.
-                Pick(F<CompanySelect>(screen, "companySelect3"), 102);
+                Pick(screen, "companySelect3", 102);
                 Click(screen, "btnSearchInfo");
-                DataGridView grid = F<DataGridView>(screen, "xDataGridView2");
+                DataGridView grid = Get<DataGridView>(screen, "xDataGridView2");
                 Assert.Equal(new[] { "保证金", "预付款", "预付款" }, Column(grid, "AddCostTypeName").OrderBy(s => s, StringComparer.Ordinal));
                 Assert.All(Column(grid, "PayTypeName"), s => Assert.Equal("人为充值", s));
 
@@ -234,7 +189,7 @@ namespace Tests
                 Assert.Contains("0102上海闵行营业部", sheet[1]);
 
                 // 单票查询 by waybill number.
-                F<TextBox>(screen, "txtWorkCode").Text = "3000000032";
+                Get<TextBox>(screen, "txtWorkCode").Text = "3000000032";
                 Click(screen, "btnOneQuery");
                 Assert.Equal(new[] { "104" }, Column(grid, "companyID1"));
                 Assert.Equal("费用影响", grid.Rows[0].Cells["PayTypeName"].Value);
@@ -244,17 +199,17 @@ namespace Tests
         [Fact]
         public void TopUpWithoutUnitAndExportWithoutRowsAreRefused()
         {
-            InShell(delegate (DockMain shell)
+            WithShell(delegate (DockMain shell)
             {
                 CheckNet_State screen = Open<CheckNet_State>(shell);
-                F<TabControl>(screen, "tabControl1").SelectedIndex = 1;
-                F<CompanySelect>(screen, "companySelect2").comboBoxTreeView1.Text = "";
-                F<TextBox>(screen, "txtAddPrepaidCost").Text = "1000";
+                Get<TabControl>(screen, "tabControl1").SelectedIndex = 1;
+                Get<CompanySelect>(screen, "companySelect2").comboBoxTreeView1.Text = "";
+                Get<TextBox>(screen, "txtAddPrepaidCost").Text = "1000";
                 Click(screen, "btnSave");
                 Assert.Equal(new[] { "请选择被充值单位!" }, UiFixture.Messages);
                 Assert.Equal(6, server.Store.Net_PrepaidRecord.Rows.Count);
 
-                F<TabControl>(screen, "tabControl1").SelectedIndex = 0;
+                Get<TabControl>(screen, "tabControl1").SelectedIndex = 0;
                 Assert.Empty(Export(shell, TempXls("none")));
                 Assert.Equal("没有找到要导出的数据，请确认！", UiFixture.Messages.Last());
             });
@@ -263,12 +218,12 @@ namespace Tests
         [Fact]
         public void UnbankedAmountCellOpensRiskDetailsOfThatUnit()
         {
-            InShell(delegate (DockMain shell)
+            WithShell(delegate (DockMain shell)
             {
                 CheckNet_State screen = Open<CheckNet_State>(shell);
-                Pick(F<CompanySelect>(screen, "companySelect1"), 101);
+                Pick(screen, "companySelect1", 101);
                 Click(screen, "btnSearch");
-                DataGridView grid = F<DataGridView>(screen, "xDataGridView1");
+                DataGridView grid = Get<DataGridView>(screen, "xDataGridView1");
                 // The dialog searches while it loads: it is looked at once closed.
                 Form details = null;
                 UiFixture.OnDialog = delegate (Form dialog)
@@ -276,28 +231,28 @@ namespace Tests
                     details = dialog;
                     return DialogResult.Cancel;
                 };
-                Raise(screen, "xDataGridView1_CellContentClick", grid.Columns["CostRiskmarginBalance"].Index, 0);
+                Raise(screen, "xDataGridView1_CellContentClick", null, new DataGridViewCellEventArgs(grid.Columns["CostRiskmarginBalance"].Index, 0));
                 Assert.IsType<Check_SignerSearch>(details);
                 Assert.Equal(new[] { "未存款明细监控" }, UiFixture.Messages);
-                Assert.Equal(new[] { "101", "101", "101" }, Column(F<DataGridView>(details, "xDataGridView1"), "startUnit"));
-                Assert.Equal(1155m, decimal.Parse(F<TextBox>(details, "txtRepSumCostALL").Text));
+                Assert.Equal(new[] { "101", "101", "101" }, Column(Get<DataGridView>(details, "xDataGridView1"), "startUnit"));
+                Assert.Equal(1155m, decimal.Parse(Get<TextBox>(details, "txtRepSumCostALL").Text));
             });
         }
 
         [Fact]
         public void UnbankedCostsAreSearchedWithSumsAndExported()
         {
-            InShell(delegate (DockMain shell)
+            WithShell(delegate (DockMain shell)
             {
                 Check_SignerSearch screen = Open<Check_SignerSearch>(shell);
-                F<TurnPage>(screen, "turnPage1").GetCountRowsState = true;
-                Pick(F<CompanySelect>(screen, "companySelect1"), 1, true);
+                Get<TurnPage>(screen, "turnPage1").GetCountRowsState = true;
+                Pick(screen, "companySelect1", 1, true);
                 Click(screen, "btnSearch");
-                DataGridView grid = F<DataGridView>(screen, "xDataGridView1");
+                DataGridView grid = Get<DataGridView>(screen, "xDataGridView1");
                 Assert.Equal(7, grid.Rows.Count);
                 // 代收款 (9) and 到付款 (8): locked only, then all.
                 Assert.Equal(new[] { 2955m, 350m, 3305m, 3855m, 455m, 4310m }, new[] { "txtReplCost", "txtArivSumCost", "txtSumCost",
-                    "txtRepSumCostALL", "txtArivSumCostALL", "txtSumCostAll" }.Select(t => decimal.Parse(F<TextBox>(screen, t).Text)).ToArray());
+                    "txtRepSumCostALL", "txtArivSumCostALL", "txtSumCostAll" }.Select(t => decimal.Parse(Get<TextBox>(screen, t).Text)).ToArray());
 
                 List<List<string>> sheet = Export(shell, TempXls("risk"));
                 Assert.Equal(8, sheet.Count);
@@ -308,18 +263,18 @@ namespace Tests
         [Fact]
         public void AccountIsEditedWithChangeLogSearchedAndExported()
         {
-            InShell(delegate (DockMain shell)
+            WithShell(delegate (DockMain shell)
             {
                 CheckNet_Account screen = Open<CheckNet_Account>(shell);
-                Pick(F<CompanySelect>(screen, "companySelect1"), 4, true);
+                Pick(screen, "companySelect1", 4, true);
                 Click(screen, "btnSearchInfo");
-                DataGridView grid = F<DataGridView>(screen, "xDataGridView2");
+                DataGridView grid = Get<DataGridView>(screen, "xDataGridView2");
                 Assert.Equal(new[] { "上海浦东营业部", "上海闵行营业部", "上海嘉定营业部" }, Column(grid, "stuName"));
 
                 grid.CurrentCell = grid.Rows[1].Cells["stuName"];
-                Raise(screen, "xDataGridView2_CellClick", grid.Columns["stuName"].Index, 1);
-                F<TextBox>(screen, "txtSilverNetName2").Text = "闵行营业部新户";
-                F<TextBox>(screen, "txtCostPrepaidBase1").Text = "2500";
+                Raise(screen, "xDataGridView2_CellClick", null, new DataGridViewCellEventArgs(grid.Columns["stuName"].Index, 1));
+                Get<TextBox>(screen, "txtSilverNetName2").Text = "闵行营业部新户";
+                Get<TextBox>(screen, "txtCostPrepaidBase1").Text = "2500";
                 Click(screen, "btnSaveInfo");
                 Assert.Contains("闵行营业部新户", Column(grid, "stuName"));
                 Assert.Equal("闵行营业部新户", server.Store.Net_Account.Find(2).SilverNetName);
@@ -333,25 +288,25 @@ namespace Tests
                 Assert.Contains(sheet[2], c => c.Contains("上海闵行营业部"));
 
                 // The change log of today, all types.
-                F<TabControl>(screen, "tabControl1").SelectedIndex = 1;
-                F<ComboBox>(screen, "cmbType").Text = "全部";
+                Get<TabControl>(screen, "tabControl1").SelectedIndex = 1;
+                Get<ComboBox>(screen, "cmbType").Text = "全部";
                 Click(screen, "btnSearch");
-                Assert.Equal(new[] { "开户行", "户名", "预付款保底额" }, Column(F<DataGridView>(screen, "xDataGridView3"), "modifyType").OrderBy(s => s, StringComparer.Ordinal).ToArray());
+                Assert.Equal(new[] { "开户行", "户名", "预付款保底额" }, Column(Get<DataGridView>(screen, "xDataGridView3"), "modifyType").OrderBy(s => s, StringComparer.Ordinal).ToArray());
             });
         }
 
         [Fact]
         public void RechargeRecordsArePagedAndTopUpOpensPremiumPage()
         {
-            InShell(delegate (DockMain shell)
+            WithShell(delegate (DockMain shell)
             {
                 AutomaticPremiumSearch screen = Open<AutomaticPremiumSearch>(shell);
-                F<DateTimePicker>(screen, "startTime").Value = DateTime.Today.AddDays(-30);
-                TurnPage pager = F<TurnPage>(screen, "turnPage2");
+                Get<DateTimePicker>(screen, "startTime").Value = DateTime.Today.AddDays(-30);
+                TurnPage pager = Get<TurnPage>(screen, "turnPage2");
                 pager.SingerPageRows = 4;
-                Pick(F<CompanySelect>(screen, "companySelect3"), 1, true);
+                Pick(screen, "companySelect3", 1, true);
                 Click(screen, "btnSearchInfo");
-                DataGridView grid = F<DataGridView>(screen, "xDataGridView2");
+                DataGridView grid = Get<DataGridView>(screen, "xDataGridView2");
                 Assert.Equal(new[] { "102", "101", "104", "101" }, Column(grid, "companyID1"));
                 Assert.Equal(new[] { "财务充值", "财务充值", "营业部充值", "财务充值" }, Column(grid, "strPayType"));
                 pager.Controls.OfType<Button>().Single(b => b.Text == "下页").PerformClick();

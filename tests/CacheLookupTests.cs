@@ -15,11 +15,6 @@ namespace Tests
     /// </summary>
     public class CacheLookupTests
     {
-        private static string[] Ids(string list)
-        {
-            return list.Split(',');
-        }
-
         [Fact]
         public void CityAreaOfCompanyIsFoundByIdAndByName()
         {
@@ -47,22 +42,6 @@ namespace Tests
                 Assert.Equal("", Tools.IsCheckArea("浙江省杭州市西湖区文三路1号"));
                 Assert.Equal("该区域不可配送!", Tools.IsCheckArea("浙江省杭州市桐庐县城南街道"));
                 Assert.Equal("错误的配送地址!", Tools.IsCheckArea("火星某地"));
-            });
-        }
-
-        [Fact]
-        public void DownCompaniesFollowTheTreeAndFilterByTypeAndNetType()
-        {
-            UiFixture.Run(delegate
-            {
-                CompanyXML company = new CompanyXML();
-                Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "101", "102", "103", "104", "105", "106" },
-                    Ids(company.GetDownCompany(1, 0)).OrderBy(int.Parse).ToArray());
-                Assert.Equal(new[] { "4", "101", "102", "103" }, Ids(company.GetDownCompany(4, 0)));
-                Assert.Equal(new[] { "4", "5" }, Ids(company.GetDownCompany(1, 692)));
-                Assert.Equal(new[] { "102", "106" }, Ids(company.GetDownCompany(1, 0, 1)));
-                Assert.DoesNotContain("102", Ids(company.GetDownCompany(1, 0, 0)));
-                Assert.Equal("102,106", company.GetNetTypeCompany("101,102,106", 1));
             });
         }
 

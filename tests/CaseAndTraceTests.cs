@@ -10,6 +10,7 @@ using Client.Pub.WinFormsUI.Controls.CompanySelect;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataType.QP;
 using Xunit;
+using static Tests.UiFixture;
 
 namespace Tests
 {
@@ -34,16 +35,6 @@ namespace Tests
         public void Dispose()
         {
             Directory.Delete(folder, true);
-        }
-
-        private static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(object form, string button)
-        {
-            Get<Button>(form, button).PerformClick();
         }
 
         private static IEnumerable<Control> All(Control parent)

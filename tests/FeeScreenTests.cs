@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Client.EP.ShareClass;
 using Client.Pub.WinFormsUI.Controls;
-using Client.Pub.WinFormsUI.Controls.CompanySelect;
-using Client.Pub.WinFormsUI.Controls.CompanySelect.Core;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataType.CW;
 using Xunit;
@@ -21,7 +18,6 @@ namespace Tests
     /// </summary>
     public class FeeScreenTests : IClassFixture<ServerFixture>
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly ServerFixture server;
 
         public FeeScreenTests(ServerFixture server)
@@ -30,36 +26,11 @@ namespace Tests
             server.Reset();
         }
 
-        /// <summary>Picks a unit in a company selector's tree as the user's click does.</summary>
-        private static void Pick(Control form, string selector, int companyId)
-        {
-            ComboBox box = Find<CompanySelect>(form, selector).comboBoxTreeView1;
-            Raise(box, "SelectNode", ((ComboBoxTreeView)box).TreeView.Nodes.Find(companyId.ToString(), true)[0]);
-        }
-
         /// <summary>Opens a screen from the shell's menu entry, as the user does.</summary>
         private static T Open<T>(DockMain shell, string title) where T : Form
         {
             shell.OpenNewFormInDockPanel("Client.EP.ShareClass.dll", typeof(T).FullName, title, "");
             return Assert.IsType<T>(shell.ActiveMdiChild);
-        }
-
-        /// <summary>Runs body on the UI thread with a shell open.</summary>
-        private static void WithShell(Action<DockMain> body)
-        {
-            UiFixture.Run(delegate
-            {
-                DockMain shell = new DockMain();
-                shell.Show();
-                try
-                {
-                    body(shell);
-                }
-                finally
-                {
-                    shell.Close();
-                }
-            });
         }
 
         /// <summary>As the shell's dialog menu opens it (there modal): new units under the user's company.</summary>

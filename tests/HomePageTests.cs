@@ -8,6 +8,7 @@ using Client.Pub;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataType.CW;
 using Xunit;
+using static Tests.UiFixture;
 
 namespace Tests
 {
@@ -54,11 +55,6 @@ namespace Tests
             return form.Controls.Find(name, true)[0].Text;
         }
 
-        private static List<string> Column(Form form, string grid, string column)
-        {
-            return ((DataGridView)form.Controls.Find(grid, true)[0]).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
-        }
-
         private static readonly string[] Links = { "linkNotSign", "linkNotBack", "linkSignNotPay", "linkNotSignNotPay", "linkMathOut", "linkMathNetCost",
             "linkArbitration", "linkEndArbitration", "linkArbitraed", "LinkClaimUnit", "LinkClaimState", "LinkDutyUnit" };
 
@@ -88,10 +84,10 @@ namespace Tests
                 // not signed, not returned, signed unpaid, unsigned unbanked, sent and owed this month,
                 // cases raised / finished / against it, claims raised / finished / owed
                 Assert.Equal(new[] { "0", "1", "350", "2", "4", "345", "1", "1", "1", "0", "0", "1" }, Links.Select(n => T(page, n)));
-                Assert.Equal(new[] { "预付款", "保证金" }, Column(page, "xDataGridView1", "AddCostTypeName"));
-                Assert.Equal(new[] { "2000", "1000" }, Column(page, "xDataGridView1", "addPrepaidCost1"));
-                Assert.Equal(new[] { "3000000021", "3000000010", "3000000054" }, Column(page, "xDataGridView2", "workCode"));
-                Assert.Equal(new[] { "到付款", "代收款", "代收款" }, Column(page, "xDataGridView2", "typeValueName"));
+                Assert.Equal(new[] { "预付款", "保证金" }, Column(Find<DataGridView>(page, "xDataGridView1"), "AddCostTypeName"));
+                Assert.Equal(new[] { "2000", "1000" }, Column(Find<DataGridView>(page, "xDataGridView1"), "addPrepaidCost1"));
+                Assert.Equal(new[] { "3000000021", "3000000010", "3000000054" }, Column(Find<DataGridView>(page, "xDataGridView2"), "workCode"));
+                Assert.Equal(new[] { "到付款", "代收款", "代收款" }, Column(Find<DataGridView>(page, "xDataGridView2"), "typeValueName"));
 
                 // A link opens its screen through the shell; this project does not hold that module.
                 LinkLabel link = (LinkLabel)page.Controls.Find("LinkClaimUnit", true)[0];
@@ -111,8 +107,8 @@ namespace Tests
                 Assert.Equal("", T(page, "txtCompanyState"));
                 Assert.Equal("", T(page, "txtCostPrepaid"));
                 Assert.All(Links, n => Assert.Equal("0", T(page, n)));
-                Assert.Empty(Column(page, "xDataGridView1", "AddCostTypeName"));
-                Assert.Empty(Column(page, "xDataGridView2", "workCode"));
+                Assert.Empty(Column(Find<DataGridView>(page, "xDataGridView1"), "AddCostTypeName"));
+                Assert.Empty(Column(Find<DataGridView>(page, "xDataGridView2"), "workCode"));
             });
 
             string address = ClientParameter.ServerAddress;

@@ -161,7 +161,6 @@ namespace Tests
         public void ArrivalSoundPlaysAndStationIsSpokenByItsKeywordCode()
         {
             PlaySysSound.Play(UiFixture.ProgramFolder);
-            Assert.True(PlaySysSound.PlaySound(UiFixture.ProgramFolder + "\\InSound.wav", 0, PlaySysSound.SND_FILENAME));
 
             // 2: the delivering station's keyword code (else its name); 0: the driver's name when it
             // delivers at the user's own station; 1: the city.

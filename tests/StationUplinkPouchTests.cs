@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Client.EP.ShareClass;
-using Client.Pub.WinFormsUI.Controls.CompanySelect;
-using Client.Pub.WinFormsUI.Controls.CompanySelect.Core;
 using Client.Pub.WinFormsUI.Docking;
 using Common.DataType.QP;
 using Xunit;
@@ -20,7 +17,6 @@ namespace Tests
     /// </summary>
     public class StationUplinkPouchTests : IClassFixture<ServerFixture>
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly ServerFixture server;
 
         public StationUplinkPouchTests(ServerFixture server)
@@ -29,31 +25,10 @@ namespace Tests
             server.Reset();
         }
 
-        private static void Call(object form, string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, Private).Invoke(form, args);
-        }
-
-        /// <summary>Chooses a unit in a unit picker as a click on its tree does.</summary>
-        private static void Pick(Control form, string picker, int companyId)
-        {
-            ComboBoxTreeView box = Find<CompanySelect>(form, picker).comboBoxTreeView1;
-            TreeNode node = box.TreeView.Nodes.Find(companyId.ToString(), true)[0];
-            typeof(ComboBoxTreeView).GetMethod("SelectNode", Private).Invoke(box, new object[] { node });
-        }
-
         /// <summary>A click on a grid cell, through the form's handler (the grid offers no public way).</summary>
         private static void CellClick(Control form, string grid, string handler, string column, int row)
         {
-            Call(form, handler, Find<DataGridView>(form, grid), new DataGridViewCellEventArgs(Find<DataGridView>(form, grid).Columns[column].Index, row));
-        }
-
-        private static void WithShell(Action<DockMain> body)
-        {
-            DockMain shell = new DockMain();
-            shell.Show();
-            try { body(shell); }
-            finally { shell.Close(); }
+            Raise(form, handler, Find<DataGridView>(form, grid), new DataGridViewCellEventArgs(Find<DataGridView>(form, grid).Columns[column].Index, row));
         }
 
         /// <summary>
@@ -99,7 +74,7 @@ namespace Tests
         [Fact]
         public void StationSpotAssignsKeywordStationAndCourierAndMarksFailures()
         {
-            UiFixture.Run(() => WithShell(shell =>
+            WithShell(shell =>
             {
                 shell.OpenNewFormInDockPanel("Client.EP.ShareClass.dll", "Client.EP.ShareClass.StationSpot", "配送站点识别", "");
                 Form form = shell.ActiveMdiChild;
@@ -123,7 +98,7 @@ namespace Tests
                     {
                         TextBox address = Find<TextBox>(dialog, "txtGetAddress");
                         address.Select(row == 0 ? address.Text.IndexOf("西湖区") : 0, row == 0 ? 3 : 0);
-                        Call(dialog, "txtGetAddress_MouseLeave", address, EventArgs.Empty);
+                        Raise(dialog, "txtGetAddress_MouseLeave", address, EventArgs.Empty);
                         Pick(dialog, "cCompany", 104);
                         Find<CheckBox>(dialog, "cbIsCountry").Checked = row == 0;
                         Click(dialog, "btnOK");
@@ -138,7 +113,7 @@ namespace Tests
                 Assert.Equal(new[] { "添加关键字", "添加关键字" }, UiFixture.Messages);
                 Assert.Equal("更新关键字失败！", grid["KeyWords", 1].ErrorText);
                 Assert.Equal("", grid["KeyWords", 0].ErrorText);
-            }));
+            });
             Server.Waybill assigned = WaybillOf("3000000021");
             Assert.Equal(104, assigned.StationID);
             Assert.Equal("10401", assigned.DriverPer);
@@ -151,7 +126,7 @@ namespace Tests
         public void UpdateMainAreaModifiesAndVoidsAKeywordButRefusesOneTheStationHas()
         {
             D_Set_StationKeyWords stored = server.Store.Set_StationKeyWords.Find(1);
-            UiFixture.Run(() => WithShell(shell =>
+            WithShell(shell =>
             {
                 // Its caller, a list of a station's keywords, passes the row it shows.
                 D_Set_StationKeyWords row = new D_Set_StationKeyWords { ID = stored.ID, StationID = stored.StationID, KeyWords = stored.KeyWords, DriverPer = stored.DriverPer, IsCountry = stored.IsCountry, DState = stored.DState };
@@ -176,7 +151,7 @@ namespace Tests
                     Find<CheckBox>(dialog, "cbDstate").Checked = true;
                     Click(dialog, "btnUpdate");
                 });
-            }));
+            });
             Assert.Equal(1, stored.DState);
             Assert.Equal(0, server.Store.Set_StationKeyWords.Find(2).DState);
         }
@@ -184,7 +159,7 @@ namespace Tests
         [Fact]
         public void SetCompanyUplinkSetsModifiesAndVoidsUplinksAndRefusesUnitsSetAsEachOthersSecond()
         {
-            UiFixture.Run(() => WithShell(shell =>
+            WithShell(shell =>
             {
                 shell.OpenNewFormInDockPanel("Client.EP.ShareClass.dll", "Client.EP.ShareClass.SetCompanyUplink", "单位上下行批次表", "");
                 Form form = shell.ActiveMdiChild;
@@ -232,14 +207,14 @@ namespace Tests
                 Pick(form, "csSecondCompanyIDUpdate", 101);
                 Click(form, "btnSave");
                 Assert.Equal(new[] { "保存操作成功！", "保存操作成功！", "保存操作成功！", "已设0004 上海配送中心为0101 上海浦东营业部的二级单位，不能互相设置！" }, UiFixture.Messages);
-            }));
+            });
             Assert.Equal(0, server.Store.Set_CompanyUplink.Rows.Single(u => u.CompanyID == 4).SecondCompanyID);
         }
 
         [Fact]
         public void PouchIsMadeViewedAndVoided()
         {
-            UiFixture.Run(() => WithShell(shell =>
+            WithShell(shell =>
             {
                 // Two scans of 3000000080 and one of 3000000091, all arrived at the user's unit.
                 List<D_MIS_PouchWork> works = new[] { "3000000080", "3000000091", "3000000080" }.Select(c => new D_MIS_PouchWork { WorkCode = c }).ToList();
@@ -270,7 +245,7 @@ namespace Tests
                 ShowDialog(shell, new MIS_PouchBatch { flage = 1, PouchCode = "H000100" }, dialog => Assert.Equal("张三", Find<TextBox>(dialog, "txtDeleName").Text));
                 ShowDialog(shell, new MIS_PouchBatch { flage = 1, PouchCode = "H999999" }, dialog => { });
                 Assert.Equal(new[] { "生成合包信息", "生成合包信息", "保存成功！", "生成合包信息", "没有查询到相应的合包信息", "生成合包信息" }, UiFixture.Messages);
-            }));
+            });
             D_MIS_Pouch pouch = server.Store.MIS_Pouch.Rows.Single(p => p.PouchCode == "H000100");
             Assert.Equal(new object[] { "F0100", 2, 4, 20m, 1, 1, "张三" }, new object[] { pouch.SealsCode, pouch.SumOrder, pouch.GoodsNum, pouch.GoodsHav, pouch.UnitCode, pouch.Dstate, pouch.DstateName });
             Assert.Equal(new object[] { 8L, 2, 9L, 1 }, server.Store.MIS_PouchWork.Rows.Where(w => w.PouchCode == "H000100").SelectMany(w => new object[] { w.WorkID, w.FactNum }).ToArray());
@@ -281,7 +256,7 @@ namespace Tests
         [Fact]
         public void PouchIsRefusedForWaybillsNotArrivedReturnedOrNotRecordedAndForACodeInUse()
         {
-            UiFixture.Run(() => WithShell(shell =>
+            WithShell(shell =>
             {
                 // 3000000021 has no arrival scan at the user's unit, 3000000102 is a return, 3000000113 has no 补录.
                 List<D_MIS_PouchWork> works = new[] { "3000000080", "3000000021", "3000000102", "3000000113" }.Select(c => new D_MIS_PouchWork { WorkCode = c }).ToList();
@@ -307,7 +282,7 @@ namespace Tests
                 });
                 Assert.StartsWith("该合包号已经存在", UiFixture.Messages[3]);
                 Assert.Equal(4, UiFixture.Messages.Count);
-            }));
+            });
             Assert.Single(server.Store.MIS_Pouch.Rows);
             Assert.Null(WaybillOf("3000000080").PouchCode);
         }
@@ -315,7 +290,7 @@ namespace Tests
         [Fact]
         public void StorageCommandsAreSetForAListOfNewAndExistingWaybillsAndByTheAcceptingUnit()
         {
-            UiFixture.Run(() => WithShell(shell =>
+            WithShell(shell =>
             {
                 // The warehouse's command (Flag 2) for waybill 2, which has a row, and 4, which has none.
                 List<D_MIS_StorageCommand> list = new[] { 2L, 4L }.Select(id => new D_MIS_StorageCommand { WorkID = id }).ToList();
@@ -334,7 +309,7 @@ namespace Tests
                     Click(dialog, "btnFeed");
                 });
                 Assert.Equal(new[] { "库区操作指令设置", "保存修改成功!", "库区操作指令设置", "保存修改成功!" }, UiFixture.Messages);
-            }));
+            });
             D_MIS_StorageCommand existing = server.Store.MIS_StorageCommand.Rows.Single(c => c.WorkID == 2);
             D_MIS_StorageCommand added = server.Store.MIS_StorageCommand.Rows.Single(c => c.WorkID == 4);
             Assert.Equal(new object[] { 2, "改地址再派", 2, 1, "破损件退回", "1001" }, new object[] { existing.StorageCommand, existing.StorageNote, existing.LastCommand, existing.WriteUnitCommand, existing.WriteUnitNote, existing.WriteCode });

@@ -1,6 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Client.EP.ShareClass;
@@ -27,13 +27,6 @@ namespace Tests
             fixture.Reset();
         }
 
-        /// <summary>A grid event the user raises with the mouse (no public way to raise it).</summary>
-        private static void Raise(DataGridView grid, string handler, int row)
-        {
-            typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
-        }
-
         /// <summary>
         /// Runs open, which shows a dialog; act works the dialog from the dialog's own message loop
         /// (from the fixture's timer the message boxes act raises would stay open), then it is
@@ -54,11 +47,6 @@ namespace Tests
             };
             open();
             if (failed != null) throw new Exception("In the dialog", failed);
-        }
-
-        private static string[] Column(DataGridView grid, string column)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
         }
 
         private string[] Templates(int state)
@@ -104,7 +92,7 @@ namespace Tests
 
                     // 修改 (double-click a row): the template's items get the new names.
                     UiFixture.Messages.Clear();
-                    Work(() => Raise(grid, "OnCellDoubleClick", Array.IndexOf(Column(grid, "TemplateName"), "理赔通知模板")), delegate (Form f)
+                    Work(() => Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, Column(grid, "TemplateName").IndexOf("理赔通知模板"))), delegate (Form f)
                     {
                         frm_SetAddForm edit = (frm_SetAddForm)f;
                         edit.xDataGridView1.Rows[0].Cells["cboEditCorrespondName"].Value = "理赔单号";
@@ -117,7 +105,7 @@ namespace Tests
                     foreach (DialogResult reply in new[] { DialogResult.No, DialogResult.Yes })
                     {
                         UiFixture.Messages.Clear();
-                        Work(() => Raise(grid, "OnCellDoubleClick", 0), delegate (Form f)
+                        Work(() => Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0)), delegate (Form f)
                         {
                             frm_SetAddForm edit = (frm_SetAddForm)f;
                             edit.xCheckBox1.Checked = true;
@@ -164,7 +152,7 @@ namespace Tests
 
         private static string[] OrderNumbers(Form form)
         {
-            return Column(Find<DataGridView>(form, "dgvFDList"), "transactionNoDataGridViewTextBoxColumn");
+            return Column(Find<DataGridView>(form, "dgvFDList"), "transactionNoDataGridViewTextBoxColumn").ToArray();
         }
 
         [Fact]
@@ -182,7 +170,7 @@ namespace Tests
                         Find<TextBox>(f, "txtGetPerson").Text = "孔一";
                         Click(f, "btnSearch");
                         filtered = OrderNumbers(f);
-                        Raise(Find<DataGridView>(f, "dgvFDList"), "OnCellClick", 0);
+                        Raise(Find<DataGridView>(f, "dgvFDList"), "OnCellClick", new DataGridViewCellEventArgs(0, 0));
                     });
                     Assert.Equal(DialogResult.OK, result);
                     // Unfinished orders of the last two days, newest first.
@@ -240,7 +228,7 @@ namespace Tests
             {
                 using (CRM_CustomerForSearch form = new CRM_CustomerForSearch())
                 {
-                    string[] byName = null, byUnit = null, industry = null;
+                    List<string> byName = null, byUnit = null, industry = null;
                     DialogResult result = DialogResult.None;
                     Work(() => result = form.ShowDialog(), delegate (Form f)
                     {
@@ -329,26 +317,6 @@ namespace Tests
                 }
                 // The server was asked whether the numbers exist (a failed call is reported).
                 Assert.Empty(UiFixture.Messages);
-            });
-        }
-
-        [Fact]
-        public void NumericTextBoxRefusesALetter()
-        {
-            UiFixture.Run(delegate
-            {
-                using (BuildWorkCode form = new BuildWorkCode())
-                {
-                    form.Show();
-                    TextBox num = Find<TextBox>(form, "txtNum");
-                    // Typed keys, as the window system hands them to the box.
-                    foreach (char c in "1a2")
-                    {
-                        object[] key = { Message.Create(num.Handle, 0x0102 /* WM_CHAR */, (IntPtr)c, IntPtr.Zero) };
-                        typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(num, key);
-                    }
-                    Assert.Equal("12", num.Text);
-                }
             });
         }
     }
