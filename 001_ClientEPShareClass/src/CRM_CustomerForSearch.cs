@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using Client.Pub;
+using Client.Pub.WinFormsUI;
 using Client.Pub.WinFormsUI.Docking;
 using Client.Pub.WinFormsUI.Controls;
 using Client.Pub.Tools;

@@ -1,6 +1,6 @@
-// Stand-in for the company's back end: the few rules every query and save of the services follows
-// (survey/contracts.md §0): a null query member is no filter, ID lists are CSV, pages count from 1,
-// a save changes only the members the client sent.
+// Stand-in for the company's back end: the few rules every query and save of the services follows:
+// a null query member is no filter, ID lists are CSV, pages count from 1, a save changes only the
+// members the client sent.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,6 +1,6 @@
-// Stand-in for the company's back end: its database. One in-memory table per entity
-// (survey/contracts.md §4), filled at start from Seed/<table>.xml (DataSet XML written with schema,
-// columns named as the data-contract members). Company and city-area IDs in the seeds are those
+// Stand-in for the company's back end: its database. One in-memory table per entity, filled at
+// start from Seed/<table>.xml (DataSet XML written with schema, columns named as the data-contract
+// members). Company and city-area IDs in the seeds are those
 // of the client's CacheTable files.
 using System;
 using System.Data;

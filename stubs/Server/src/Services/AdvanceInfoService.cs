@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: 中转垫付 price rows per company and destination, as
-// UseOldPrice.cs uses them (survey/contracts.md §3.6).
+// UseOldPrice.cs uses them.
 using System;
 using System.Collections.Generic;
 using System.Linq;

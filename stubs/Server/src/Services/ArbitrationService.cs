@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: complaint/arbitration cases and their message threads, as
-// Net_ArbitrationList.cs and EndendBatchAdd.cs use them (survey/contracts.md §3.2).
+// Net_ArbitrationList.cs and EndendBatchAdd.cs use them.
 using System;
 using System.Linq;
 using System.ServiceModel;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: the drivers/couriers of each unit, as UpdateMainArea.cs and
-// AddKeyWords.cs list them (survey/contracts.md §3.4).
+// AddKeyWords.cs list them.
 using System;
 using System.Linq;
 using Common.Contract.QP;

@@ -1,7 +1,7 @@
 // Stand-in for the company's back end: 网点资金监控 — branch state (prepaid and risk-margin
 // balances, warning states), top-ups, bank accounts with their change log, the state change
 // records, and the per-waybill risk costs, as CheckNet_State.cs, CheckNet_Account.cs,
-// Check_SignerSearch.cs and AutomaticPremiumSearch.cs use them (survey/contracts.md §3.9).
+// Check_SignerSearch.cs and AutomaticPremiumSearch.cs use them.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: 网络费用 — one rate set per company and the log of rate
-// changes, as NetworkChargesSet*.cs uses them (survey/contracts.md §3.7).
+// changes, as NetworkChargesSet*.cs uses them.
 using System;
 using System.Collections.Generic;
 using System.IO;

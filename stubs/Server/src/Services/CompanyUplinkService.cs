@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: each unit's uplink (上级) and second-level unit with their
-// stock-in appraisal times, as SetCompanyUplink.cs uses them (survey/contracts.md §3.8).
+// stock-in appraisal times, as SetCompanyUplink.cs uses them.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: the payment password of a company's contract, as
-// RetrievePassword.cs checks it (survey/contracts.md §3.16).
+// RetrievePassword.cs checks it.
 using System;
 using System.Linq;
 using Common.Contract.CW;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: correspondence templates (one row per template line), as
-// Search.cs and Save.cs use them (survey/contracts.md §3.14).
+// Search.cs and Save.cs use them.
 using System;
 using System.Collections.Generic;
 using System.Linq;

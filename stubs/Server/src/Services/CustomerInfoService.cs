@@ -1,5 +1,4 @@
-// Stand-in for the company's back end: CRM customers, as CRM_CustomerForSearch.cs searches them
-// (survey/contracts.md §3.12).
+// Stand-in for the company's back end: CRM customers, as CRM_CustomerForSearch.cs searches them.
 using System.Collections.Generic;
 using System.Linq;
 using Common.Contract.CW;

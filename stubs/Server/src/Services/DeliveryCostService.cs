@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: 网络件派送费 standards (per area and fee type) and their
-// weight-band formulas, as DeliveryCost.cs uses them (survey/contracts.md §3.1).
+// weight-band formulas, as DeliveryCost.cs uses them.
 using System;
 using System.Linq;
 using Common.Contract.CW;

@@ -1,5 +1,4 @@
-// Stand-in for the company's back end: customer pick-up orders, as OrderFormSearch.cs looks them
-// up (survey/contracts.md §3.19).
+// Stand-in for the company's back end: customer pick-up orders, as OrderFormSearch.cs looks them up.
 using System.Linq;
 using Common.Contract.QP;
 using Common.DataType.QP;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: pouches (合包) and the waybills in them, as
-// MIS_PouchBatch.cs uses them (survey/contracts.md §3.11).
+// MIS_PouchBatch.cs uses them.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: the change records of settings tables, as the history tab
-// of CheckNet_State.cs reads them (survey/contracts.md §3.10). CollectionMonitorService.SaveNet_State
+// of CheckNet_State.cs reads them. CollectionMonitorService.SaveNet_State
 // writes them into the same store.
 using System.Collections.Generic;
 using Common.Contract.CW;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: delivery stations and the assignment of stocked-in
-// waybills to them, as StationSpot.cs and SpeechRead.cs use them (survey/contracts.md §3.15).
+// waybills to them, as StationSpot.cs and SpeechRead.cs use them.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: the address keywords that route waybills to a delivery
-// station, as UpdateMainArea.cs edits them (survey/contracts.md §3.3).
+// station, as UpdateMainArea.cs edits them.
 using System;
 using System.Linq;
 using Common.Contract.QP;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: warehouse instructions for exception goods, one per
-// waybill (keyed by WorkID), as FeedBackGoodsAbnort.cs uses them (survey/contracts.md §3.13).
+// waybill (keyed by WorkID), as FeedBackGoodsAbnort.cs uses them.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: the log of opened screens that BaseForm sends through
-// SystemUseMonitor.cs (survey/contracts.md §3.18).
+// SystemUseMonitor.cs.
 using System;
 using Common.Contract.QP;
 using Common.DataType.QP;

@@ -1,6 +1,6 @@
 // Stand-in for the company's back end: a waybill's trace — the order with its state, scan flow,
 // value-added services, exceptions, arbitration case, trace comments and EIR/LDP flow — as
-// WorkOrderTraceSearchList*.cs reads it (survey/contracts.md §3.5).
+// WorkOrderTraceSearchList*.cs reads it.
 using System;
 using System.Linq;
 using System.ServiceModel;
