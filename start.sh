@@ -6,6 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 if [ -f stubs/native/build.sh ]; then bash stubs/native/build.sh; fi
+bash stubs/printer.sh
 dotnet build Client.EP.sln -nologo -v q -clp:ErrorsOnly
 export PATH="$PWD/stubs/bin:$PATH"
 if [ -n "${EP_BUILD_ROOT:-}" ]; then

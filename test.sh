@@ -5,6 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 [ -f stubs/native/build.sh ] && bash stubs/native/build.sh
+bash stubs/printer.sh
 dotnet build Client.EP.sln -nologo -v q -clp:ErrorsOnly
 if [ -n "${EP_BUILD_ROOT:-}" ]; then dll="$EP_BUILD_ROOT/bin/Tests/Debug/Tests.dll"; else dll="tests/bin/Debug/Tests.dll"; fi
 # The build copies the runner beside Tests.dll (tests/Tests.csproj): under Mono,
