@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
@@ -15,7 +15,7 @@ namespace Tests
 {
     /// <summary>
     /// Library parts of 001 that serve screens of the larger program, called as those screens
-    /// would: label drawing, the scale, settlement-cycle rows, work-number generation, sound and
+    /// would: label printing, the scale, settlement-cycle rows, work-number generation, sound and
     /// speech, the area picker, form filling and the branches serving a city area.
     /// </summary>
     public class LibraryPartTests : IClassFixture<ServerFixture>
@@ -23,29 +23,42 @@ namespace Tests
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
         [Fact]
-        public void LabelIsDrawnWithTheWorkCodeAsCode39()
+        public void LabelIsPrintedWithTheWorkCodeAsCode39()
         {
             General_Barcode_Print label = new General_Barcode_Print();
             label.WorkCode = "1234567891";
             label.LogoImage = new Bitmap(20, 20);
             label.TO = "浙江省杭州市";
-            using (Bitmap page = new Bitmap(360, 240))
+            // The default printer is cups-pdf's queue (test.sh adds it), which writes each job as a PDF into ~/PDF.
+            DirectoryInfo pdfs = new DirectoryInfo(Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF"));
+            DateTime before = DateTime.UtcNow;
+            label.Print();
+            FileInfo pdf = null;
+            for (int wait = 0; wait < 120 && pdf == null; wait++)
             {
-                // The page the printer would get, drawn by the label's PrintPage handler.
-                using (Graphics g = Graphics.FromImage(page))
-                {
-                    g.Clear(Color.White);
-                    typeof(BarCodePrint).GetMethod("printDoc_PrintPage", Private).Invoke(label,
-                        new object[] { null, new PrintPageEventArgs(g, new Rectangle(0, 0, 360, 240), new Rectangle(0, 0, 360, 240), null) });
-                }
+                System.Threading.Thread.Sleep(250);
+                pdfs.Refresh();
+                pdf = !pdfs.Exists ? null : pdfs.GetFiles("*.pdf").Where(f => f.LastWriteTimeUtc >= before)
+                    .Where(f => File.ReadAllText(f.FullName).TrimEnd().EndsWith("%%EOF")).OrderBy(f => f.LastWriteTimeUtc).LastOrDefault();
+            }
+            Assert.True(pdf != null, "no PDF of the label in " + pdfs.FullName);
+            // The printed page at 300 dpi: 3 pixels to the label's unit of 1/100 inch.
+            string png = Path.GetTempFileName();
+            using (System.Diagnostics.Process gs = System.Diagnostics.Process.Start("gs", "-q -dSAFER -dBATCH -dNOPAUSE -sDEVICE=png16m -r300 -o \"" + png + "\" \"" + pdf.FullName + "\""))
+            {
+                Assert.True(gs.WaitForExit(60000));
+            }
+            using (Bitmap page = new Bitmap(png))
+            {
                 ZXing.BarcodeReader reader = new ZXing.BarcodeReader();
                 reader.Options.PossibleFormats = new[] { ZXing.BarcodeFormat.CODE_39 };
-                using (Bitmap bars = page.Clone(new Rectangle(16, 145, 300, 52), page.PixelFormat))
+                using (Bitmap bars = page.Clone(new Rectangle(48, 435, 900, 156), page.PixelFormat))
                 {
                     Assert.Equal("1234567891", reader.Decode(bars).Text);
                 }
-                Assert.Equal(Color.Black.ToArgb(), page.GetPixel(7, 120).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), page.GetPixel(21, 360).ToArgb());
             }
+            File.Delete(png);
         }
 
         [Fact]
