@@ -91,6 +91,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ClosingTheFormSwitchesTheScaleOff()
+        {
+            UiFixture.Run(delegate
+            {
+                Form form = new Form();
+                EsaidControl scale = new EsaidControl();
+                form.Controls.Add(scale);
+                form.Show();
+                Find<CheckBox>(scale, "myCheckBox2").CheckState = CheckState.Checked;
+                Assert.Equal(1, EsaidControl.HavFlag);
+                form.Close();
+                Assert.Equal(0, EsaidControl.HavFlag);
+            });
+        }
+
+        [Fact]
         public void CycleRowReportsItsDatesWhenCancelDaysChange()
         {
             UiFixture.Run(delegate
