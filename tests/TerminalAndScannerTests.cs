@@ -141,5 +141,17 @@ namespace Tests
                 Assert.Single(UiFixture.Messages);
             });
         }
+
+        [Fact]
+        public void InboundScanLineWithACommaKeepsTheWholeWorkCode()
+        {
+            Directory.CreateDirectory(scanExe);
+            File.WriteAllText(Path.Combine(scanExe, "xrk.txt"), "1500000011,10501\r\n");
+            UiFixture.Run(delegate
+            {
+                MIS_DCT_ScanDataSet ds = ImportReciveDate.AppendDataToDataSet(true, new MIS_DCT_ScanDataSet());
+                Assert.Equal("1500000011/10501", ds.Scan.Select(r => r.WorkCode + "/" + r.WriteCode).Single());
+            });
+        }
     }
 }
