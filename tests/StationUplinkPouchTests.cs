@@ -212,6 +212,22 @@ namespace Tests
         }
 
         [Fact]
+        public void SetCompanyUplinkShowsAStoredVoidTicked()
+        {
+            server.Store.Set_CompanyUplink.Rows.Single(u => u.CompanyID == 101).Dstate = 1;
+            WithShell(shell =>
+            {
+                shell.OpenNewFormInDockPanel("Client.EP.ShareClass.dll", "Client.EP.ShareClass.SetCompanyUplink", "单位上下行批次表", "");
+                Form form = shell.ActiveMdiChild;
+                Pick(form, "csUnitCode", 1, true);
+                Click(form, "btnSelect");
+                // The check-box cell draws a tick for the formatted value true.
+                Assert.Equal(new object[] { "0101上海浦东营业部" }, Find<DataGridView>(form, "xdgvSetUplink").Rows.Cast<DataGridViewRow>()
+                    .Where(r => true.Equals(r.Cells["dstateDataGridViewTextBoxColumn"].FormattedValue)).Select(r => r.Cells["companyIDStr"].Value).ToArray());
+            });
+        }
+
+        [Fact]
         public void PouchIsMadeViewedAndVoided()
         {
             WithShell(shell =>
