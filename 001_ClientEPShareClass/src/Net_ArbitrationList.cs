@@ -193,7 +193,7 @@ namespace Client.EP.ShareClass
             }
             #region 加载投诉信息
             this.txtWorkCode.Text = D_Net_Arbitration1.WorkCode;
-            this.cmbAccidentType.SelectedValue = D_Net_Arbitration1.AccidentType;
+            this.cmbAccidentType.SelectedValue = Convert.ToInt32(D_Net_Arbitration1.AccidentType);
             this.cboJudgment.Text = D_Net_Arbitration1.Judgment;
             txtCost.Text = D_Net_Arbitration1.CompensateCost.ToString();
             companyxml = new CompanyXML();
@@ -201,7 +201,7 @@ namespace Client.EP.ShareClass
             this.txtcomplainantMan.Text = D_Net_Arbitration1.AccidentUser;
             this.txtcomplainantTime.Text = D_Net_Arbitration1.AccidentTime.ToString();
             employee = new EmployeeXML();
-            this.txtMiddleMan.Text = employee.GetEmplyeeNameByCode(D_Net_Arbitration1.SpEmployee.ToString());
+            this.txtMiddleMan.Text = employee.GetEmplyeeNameByCode(D_Net_Arbitration1.SpEmployee);
             this.txtLawsuit.Text = D_Net_Arbitration1.AccidentContent;
             this.txtReason.Text = D_Net_Arbitration1.AccidentReason;
             this.txtNote.Text = D_Net_Arbitration1.AccidentNote;
@@ -239,7 +239,7 @@ namespace Client.EP.ShareClass
                 this.maskedTextBox2.Text = D_Net_Arbitration1.TreatmentTime.ToString();
                 companySelect2.SetTopCompany = Convert.ToInt32(D_Net_Arbitration1.DutyCompanyID);
                 this.txtArbitrationfees.Text = D_Net_Arbitration1.ArbitrationCost.ToString();
-                this.comboBox3.SelectedValue = D_Net_Arbitration1.IsCash;
+                this.comboBox3.SelectedValue = D_Net_Arbitration1.IsCash.ToString();
 
                 this.txtDutyCost.Text = D_Net_Arbitration1.DutyCompanyCost.ToString();
                 this.txtArbitrationCompanyCost.Text = D_Net_Arbitration1.ArbitrationCompanyCost.ToString();
@@ -249,7 +249,7 @@ namespace Client.EP.ShareClass
                 this.comboBox6.SelectedValue = D_Net_Arbitration1.DutyLink == null ? 0 : D_Net_Arbitration1.DutyLink;
                 this.txtOperAdvice.Text = D_Net_Arbitration1.TreatmentContent;
                 this.txtFujianNote.Text = D_Net_Arbitration1.TreatmentNote;
-                this.comboBox5.SelectedValue = D_Net_Arbitration1.TreatmentState;
+                this.comboBox5.SelectedValue = Convert.ToInt32(D_Net_Arbitration1.TreatmentState);
                 foreach (Control control in this.groupBox3.Controls)
                 {
                     if (control.GetType().Name != "XButton")
