@@ -234,6 +234,39 @@ namespace Tests
         }
 
         [Fact]
+        public void ImportedCaseOpensInCaseScreen()
+        {
+            string csv = Path.Combine(folder, "case.csv");
+            File.WriteAllText(csv, Header + "\r\n3000000010,0101,上海浦东营业部,0105,广州天河营业部,破损,班车破损,已处罚,100,10,运输破损,80\r\n", new UTF8Encoding(true));
+            WithShell(delegate (DockMain shell)
+            {
+                shell.OpenNewFormInDockPanel("Client.EP.ShareClass.dll", "Client.EP.ShareClass.EndendBatchAdd", "案件管理导入", "");
+                ToolStrip toolbar = (ToolStrip)shell.Controls["toolbar"];
+                ChooseFile(csv);
+                toolbar.Items["import"].PerformClick();
+                toolbar.Items["save"].PerformClick();
+                Assert.Equal("保存成功", UiFixture.Messages.Last());
+
+                // The imported case has no SpEmployee (流转处理人).
+                Net_ArbitrationList form = OpenCase(shell, server.Store.Net_ArbitrationInfo.Rows.Single(c => c.WorkCode == "3000000010").ID.ToString());
+                Assert.Equal(new[] { "3000000010", "", "破损", "处理完成" }, new[] { Get<TextBox>(form, "txtWorkCode").Text,
+                    Get<TextBox>(form, "txtMiddleMan").Text, Get<ComboBox>(form, "cmbAccidentType").Text, Get<ComboBox>(form, "comboBox5").Text });
+            });
+        }
+
+        [Fact]
+        public void DecidedCaseShowsItsStoredTypeAndStates()
+        {
+            UiFixture.Run(delegate
+            {
+                // Case 2: 费用争议 (4), 处理完成 (3), IsCash 1.
+                Net_ArbitrationList form = OpenCase(new DockMain(), "2");
+                Assert.Equal(new[] { "费用争议", "处理完成", "已处罚" }, new[] { Get<ComboBox>(form, "cmbAccidentType").Text,
+                    Get<ComboBox>(form, "comboBox5").Text, Get<ComboBox>(form, "comboBox3").Text });
+            });
+        }
+
+        [Fact]
         public void WaybillTraceShowsOrderScansAbnormalitiesAndMoneyChanges()
         {
             UiFixture.Run(delegate
