@@ -65,7 +65,6 @@ namespace Client.EP.ShareClass
             // a caller reading keyWords after the dialog returns sees the filled value.
             this.DialogResult = DialogResult.OK;
             info.KeyWorkds = this.txtKeyWords.Text;
-            // Convert.ToInt32 throws if no unit has been selected and the value cannot be parsed.
             info.StationID = new int?(Convert.ToInt32(this.cCompany.GetSelectValue));
             if (this.cboDriverPer.SelectedValue != null)
             {

@@ -920,7 +920,6 @@ namespace Client.EP.ShareClass
         public bool SaveValidate()
         {
             #region 取派单位
-            // Only null is rejected here. An empty selection string passes this check.
             if (this.csUnitCodeUpdate.GetSelectValue == null)
             {
                 MessageBox.Show("单位不为空！",
@@ -1124,8 +1123,7 @@ namespace Client.EP.ShareClass
             }
             #endregion
             #region 二级中转站验证
-            // An empty selection means no second-level unit. All second-level checks are then
-            // skipped, and the save stores a null SecondCompanyID.
+            // No unit picked gives null, not "": the checks run and refuse it below.
             if (this.csSecondCompanyIDUpdate.GetSelectValue != "")
             {
                 // The two values are compared as selection strings, so a second-level unit equal

@@ -25,7 +25,7 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
         private bool CheckBoxShowState = true;
         private bool includeInvalidCompany;
         private int TopComapny;
-        private string SelectValue = string.Empty;
+        private string SelectValue;
         private TreeNode CurTreeNode = new TreeNode();
 
         public CompanySelect()
@@ -88,7 +88,7 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
 
         /// <summary>
         /// 选中的单位ID；勾选“含下级”时为该单位及其全部下级的ID，以逗号[,]区分。
-        /// 总部（ID 1）含下级时为 null，表示全部单位
+        /// 总部（ID 1）含下级时为 null，表示全部单位；没有选中单位时也为 null
         /// </summary>
         [Browsable(false)]
         public string GetSelectValue
@@ -165,7 +165,7 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
             comboBoxTreeView1.TreeView.EndUpdate();
 
             CurTreeNode = new TreeNode();
-            SelectValue = string.Empty;
+            SelectValue = null;
             comboBoxTreeView1.Text = "";
             SetCurCompanyID(TopComapny);
         }
@@ -275,8 +275,18 @@ namespace Client.Pub.WinFormsUI.Controls.CompanySelect
             // 高度固定为 22
             if (Height != 22)
                 Height = 22;
-            CheckBoxInit();
             base.OnResize(e);
+        }
+
+        /// <summary>
+        /// 宽度在布局时按最终宽度摆放：缩放时先缩放本控件、再缩放里面的下拉框，
+        /// 若在 OnResize 里摆放，下拉框会被缩放两次而超出本控件（下拉箭头被遮住）
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            if (comboBoxTreeView1 != null)
+                CheckBoxInit();
+            base.OnLayout(e);
         }
         #endregion
     }
