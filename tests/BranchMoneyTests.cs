@@ -216,6 +216,22 @@ namespace Tests
         }
 
         [Fact]
+        public void UnitPickersWithoutSubUnitsBoxKeepTheirArrowInsideWhenScaled()
+        {
+            WithShell(delegate (DockMain shell)
+            {
+                CheckNet_State screen = Open<CheckNet_State>(shell);
+                // 对应结算单位 (tab 1) and 被充值单位 (tab 2), scaled with the screen's font: the inner
+                // box, whose right end is the drop-down arrow, still ends inside the picker.
+                foreach (string name in new[] { "SetUnit", "companySelect2" })
+                {
+                    CompanySelect picker = Get<CompanySelect>(screen, name);
+                    Assert.True(picker.ClientRectangle.Contains(picker.comboBoxTreeView1.Bounds), name + " " + picker.comboBoxTreeView1.Bounds + " in " + picker.Size);
+                }
+            });
+        }
+
+        [Fact]
         public void UnbankedAmountCellOpensRiskDetailsOfThatUnit()
         {
             WithShell(delegate (DockMain shell)

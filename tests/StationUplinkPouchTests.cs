@@ -212,6 +212,20 @@ namespace Tests
         }
 
         [Fact]
+        public void SetCompanyUplinkRefusesANewUplinkWithoutUplinkUnit()
+        {
+            WithShell(shell =>
+            {
+                shell.OpenNewFormInDockPanel("Client.EP.ShareClass.dll", "Client.EP.ShareClass.SetCompanyUplink", "单位上下行批次表", "");
+                Form form = shell.ActiveMdiChild;
+                // 新建 as a user of 总部: the 上下行单位 picker starts above 总部, so no unit is picked.
+                Click(form, "btnAdd");
+                Click(form, "btnSave");
+                Assert.Equal(new[] { "对应中转单位不为空！" }, UiFixture.Messages);
+            });
+        }
+
+        [Fact]
         public void PouchIsMadeViewedAndVoided()
         {
             WithShell(shell =>
