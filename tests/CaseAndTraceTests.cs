@@ -226,7 +226,7 @@ namespace Tests
             });
             // A new closed case for waybill 1; the open case of waybill 7 closed with the imported verdict.
             D_Net_ArbitrationInfo added = server.Store.Net_ArbitrationInfo.Rows.Single(c => c.WorkCode == "3000000010");
-            Assert.Equal(new object[] { "1", "101", 105, 1m, "班车破损", 2, 80m, 10m, 100m, 3m, 1 }, new object[] { added.WorkID, added.AccidentCompanyID,
+            Assert.Equal(new object[] { "1", "101", 105, 1m, "班车破损", 1, 80m, 10m, 100m, 3m, 1 }, new object[] { added.WorkID, added.AccidentCompanyID,
                 added.DutyCompanyID, added.AccidentType, added.Judgment, added.IsCash, added.DutyCompanyCost, added.ArbitrationCost,
                 added.ArbitrationCompanyCost, added.TreatmentState, added.IsClose });
             Assert.Equal(cases + 1, server.Store.Net_ArbitrationInfo.Rows.Count);
@@ -247,10 +247,11 @@ namespace Tests
                 toolbar.Items["save"].PerformClick();
                 Assert.Equal("保存成功", UiFixture.Messages.Last());
 
-                // The imported case has no SpEmployee (流转处理人).
+                // The imported case has no SpEmployee (流转处理人); its 处罚状态 reads back as imported.
                 Net_ArbitrationList form = OpenCase(shell, server.Store.Net_ArbitrationInfo.Rows.Single(c => c.WorkCode == "3000000010").ID.ToString());
-                Assert.Equal(new[] { "3000000010", "", "破损", "处理完成" }, new[] { Get<TextBox>(form, "txtWorkCode").Text,
-                    Get<TextBox>(form, "txtMiddleMan").Text, Get<ComboBox>(form, "cmbAccidentType").Text, Get<ComboBox>(form, "comboBox5").Text });
+                Assert.Equal(new[] { "3000000010", "", "破损", "处理完成", "已处罚" }, new[] { Get<TextBox>(form, "txtWorkCode").Text,
+                    Get<TextBox>(form, "txtMiddleMan").Text, Get<ComboBox>(form, "cmbAccidentType").Text, Get<ComboBox>(form, "comboBox5").Text,
+                    Get<ComboBox>(form, "comboBox3").Text });
             });
         }
 
@@ -259,10 +260,10 @@ namespace Tests
         {
             UiFixture.Run(delegate
             {
-                // Case 2: 费用争议 (4), 处理完成 (3), IsCash 1.
+                // Case 2: 费用争议 (4), 处理完成 (3), IsCash 1, 责任单位 104.
                 Net_ArbitrationList form = OpenCase(new DockMain(), "2");
-                Assert.Equal(new[] { "费用争议", "处理完成", "已处罚" }, new[] { Get<ComboBox>(form, "cmbAccidentType").Text,
-                    Get<ComboBox>(form, "comboBox5").Text, Get<ComboBox>(form, "comboBox3").Text });
+                Assert.Equal(new[] { "费用争议", "处理完成", "已处罚", "0104 杭州西湖营业部" }, new[] { Get<ComboBox>(form, "cmbAccidentType").Text,
+                    Get<ComboBox>(form, "comboBox5").Text, Get<ComboBox>(form, "comboBox3").Text, Get<CompanySelect>(form, "companySelect2").GetText });
             });
         }
 

@@ -589,15 +589,15 @@ namespace Client.EP.ShareClass
                 endobj.DutyCompanyID = CompanyX.GetCompanyObjectFromCode(dr.Cells["responseUnitCodeData"].Value.ToString()).ID;
                 if (dr.Cells["compensateData"].Value != null)
                 {
-                    // 已处罚 maps to IsCash 2, and anything else maps to 1. IsCash is left unset only
+                    // 已处罚 maps to IsCash 1, and anything else maps to 0. IsCash is left unset only
                     // when the cell is null.
                     if (dr.Cells["compensateData"].Value.ToString().Trim() == "已处罚")
                     {
-                        endobj.IsCash = 2;
+                        endobj.IsCash = 1;
                     }
                     else
                     {
-                        endobj.IsCash = 1;
+                        endobj.IsCash = 0;
                     }
                 }
                 endobj.DutyCompanyCost = Convert.ToDecimal(dr.Cells["mulctData"].Value.ToString());

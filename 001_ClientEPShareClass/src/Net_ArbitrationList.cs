@@ -235,9 +235,11 @@ namespace Client.EP.ShareClass
                 this.btnSaveLast.Enabled = false;
                 this.btnFile.Enabled = false;
                 companySelect3.SetTopCompany = Convert.ToInt32(D_Net_Arbitration1.TreatmentCompanyID == "" ? "0" : D_Net_Arbitration1.TreatmentCompanyID);
+                this.companySelect3.Init();
                 this.txtLastOperMan.Text = D_Net_Arbitration1.TreatmentUser;
                 this.maskedTextBox2.Text = D_Net_Arbitration1.TreatmentTime.ToString();
                 companySelect2.SetTopCompany = Convert.ToInt32(D_Net_Arbitration1.DutyCompanyID);
+                this.companySelect2.Init();
                 this.txtArbitrationfees.Text = D_Net_Arbitration1.ArbitrationCost.ToString();
                 this.comboBox3.SelectedValue = D_Net_Arbitration1.IsCash.ToString();
 
