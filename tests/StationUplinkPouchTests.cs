@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Client.EP.ShareClass;
@@ -235,9 +236,22 @@ namespace Tests
                 Form form = shell.ActiveMdiChild;
                 Pick(form, "csUnitCode", 1, true);
                 Click(form, "btnSelect");
-                // The check-box cell draws a tick for the formatted value true.
-                Assert.Equal(new object[] { "0101上海浦东营业部" }, Find<DataGridView>(form, "xdgvSetUplink").Rows.Cast<DataGridViewRow>()
-                    .Where(r => true.Equals(r.Cells["dstateDataGridViewTextBoxColumn"].FormattedValue)).Select(r => r.Cells["companyIDStr"].Value).ToArray());
+                // The grid, tall enough for every row, painted into a bitmap: a ticked 作废状态 box is dark at its centre.
+                DataGridView grid = Find<DataGridView>(form, "xdgvSetUplink");
+                DataGridViewColumn voided = grid.Columns["dstateDataGridViewTextBoxColumn"];
+                grid.FirstDisplayedScrollingColumnIndex = voided.Index;
+                grid.Height = grid.ColumnHeadersHeight + grid.Rows.GetRowsHeight(DataGridViewElementStates.Visible) + 20;
+                using (Bitmap painted = new Bitmap(grid.Width, grid.Height))
+                {
+                    grid.DrawToBitmap(painted, new Rectangle(Point.Empty, grid.Size));
+                    Func<DataGridViewRow, bool> ticked = r =>
+                    {
+                        Rectangle cell = grid.GetCellDisplayRectangle(voided.Index, r.Index, false);
+                        Point centre = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+                        return Enumerable.Range(-2, 5).Any(d => painted.GetPixel(centre.X + d, centre.Y + d).GetBrightness() < 0.3);
+                    };
+                    Assert.Equal(new object[] { "0101上海浦东营业部" }, grid.Rows.Cast<DataGridViewRow>().Where(ticked).Select(r => r.Cells["companyIDStr"].Value).ToArray());
+                }
             });
         }
 

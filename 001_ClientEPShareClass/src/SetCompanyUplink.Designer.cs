@@ -263,7 +263,7 @@ namespace Client.EP.ShareClass
             // 
             // dstateDataGridViewTextBoxColumn
             // 
-            this.dstateDataGridViewTextBoxColumn.DataPropertyName = "DstateChecked";
+            this.dstateDataGridViewTextBoxColumn.DataPropertyName = "Dstate";
             this.dstateDataGridViewTextBoxColumn.HeaderText = "作废状态";
             this.dstateDataGridViewTextBoxColumn.Name = "dstateDataGridViewTextBoxColumn";
             this.dstateDataGridViewTextBoxColumn.ReadOnly = true;

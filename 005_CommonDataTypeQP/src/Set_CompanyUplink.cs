@@ -169,14 +169,6 @@ namespace Common.DataType.QP
             set { _Dstate = value; }
         }
 
-        /// <summary>
-        /// Dstate as the tick of the 作废状态 check-box column: Mono draws a tick only for a bool.
-        /// </summary>
-        public Boolean DstateChecked
-        {
-            get { return _Dstate == 1; }
-        }
-
         private String _NoGetMesg;
         [DataMember()]
         public String NoGetMesg

@@ -113,9 +113,30 @@ namespace Client.Pub.WinFormsUI.Controls
             AdjustHeaderHeight();
         }
 
+        /// <summary>
+        /// 勾选列绑定的不是 bool 时按 .NET 的规则打勾：等于 TrueValue 或非零的数打勾，等于 FalseValue 或零不打勾
+        /// （Mono 的勾选格只给 bool 打勾）
+        /// </summary>
+        private void PaintCheckBox(DataGridViewCellPaintingEventArgs e)
+        {
+            DataGridViewCheckBoxColumn column = Columns[e.ColumnIndex] as DataGridViewCheckBoxColumn;
+            IConvertible value = e.Value as IConvertible;
+            if (column == null || column.ThreeState || value == null || value is bool || value is DBNull)
+                return;
+            TypeCode code = value.GetTypeCode();
+            bool number = code >= TypeCode.SByte && code <= TypeCode.Decimal;
+            bool ticked = value.Equals(column.TrueValue) || (!value.Equals(column.FalseValue) && number && Convert.ToBoolean(value));
+            e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+            Rectangle box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+            ControlPaint.DrawCheckBox(e.Graphics, box, ticked ? ButtonState.Checked : ButtonState.Normal);
+            e.Handled = true;
+        }
+
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
             base.OnCellPainting(e);
+            if (!e.Handled && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+                PaintCheckBox(e);
             if (e.Handled || e.RowIndex != -1 || e.ColumnIndex < 0 || !IsMerged(Columns[e.ColumnIndex]))
                 return;
             DataGridViewColumn column = Columns[e.ColumnIndex];
