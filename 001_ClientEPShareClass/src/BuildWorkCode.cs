@@ -54,6 +54,7 @@ namespace Client.EP.ShareClass
         /// <returns></returns>
         private bool validateWorkNumber()
         {
+            int prefix, checkDigit;
             // A 13-character number returns at once, skipping the zero, check-digit and batch-size
             // checks.
             if (txtStartWorkCode.Text.Trim().Length == 13) return true;
@@ -66,7 +67,7 @@ namespace Client.EP.ShareClass
             {
                 return true;
             }
-            else if (Convert.ToInt32(txtStartWorkCode.Text.Trim().Substring(0, 9)) % 7 != Convert.ToInt32(txtStartWorkCode.Text.Trim().Substring(9, 1)))
+            else if (!int.TryParse(txtStartWorkCode.Text.Trim().Substring(0, 9), out prefix) || !int.TryParse(txtStartWorkCode.Text.Trim().Substring(9, 1), out checkDigit) || prefix % 7 != checkDigit)
             {
                 MessageBox.Show("步步亿佰工作单号格式错误! ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);//提示内容 btn  提示类型 btn类型
                 return false;
@@ -117,7 +118,11 @@ namespace Client.EP.ShareClass
            
             // The single-number option always yields a quantity of 1 whatever txtNum holds.
             if (rdoNow.Checked) buildQuantity = 1;
-            else buildQuantity = Convert.ToInt32(txtNum.Text.Trim());
+            else if (!int.TryParse(txtNum.Text.Trim(), out buildQuantity))
+            {
+                MessageBox.Show("单据数量必须为数字! ", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
             this.DialogResult = DialogResult.OK;
         }
