@@ -337,39 +337,39 @@ namespace Client.EP.ShareClass
                 // the catch below, leaving the rows after it untranslated.
                 foreach (DataGridViewRow row in dgvCustomerInfo.Rows)
                 {
-                    if (row.Cells["Industry"].Value.ToString().Trim() != "")
+                    if (Convert.ToString(row.Cells["Industry"].Value).Trim() != "")
                     {
                         row.Cells["IndustryStr"].Value = replace.GetObjectFromID("所属行业", "", Convert.ToInt32(row.Cells["Industry"].Value.ToString().Trim())).ItemName.ToString();
                         
                     }
-                    if (row.Cells["StmtForm"].Value.ToString().Trim() != "")
+                    if (Convert.ToString(row.Cells["StmtForm"].Value).Trim() != "")
                     {
                         row.Cells["StmtFormStr"].Value = replace.GetObjectFromID("结算方式", "", Convert.ToInt32(row.Cells["StmtForm"].Value.ToString().Trim())).ItemName.ToString();
 
                     }
-                    if (row.Cells["CustomerBlanceFlag"].Value.ToString().Trim() != "")
+                    if (Convert.ToString(row.Cells["CustomerBlanceFlag"].Value).Trim() != "")
                     {
                         row.Cells["CustomerBlanceFlagStr"].Value = replace.GetObjectFromID("客户性质", "", Convert.ToInt32(row.Cells["CustomerBlanceFlag"].Value.ToString().Trim())).ItemName.ToString();
 
                     }
-                    if (row.Cells["CustomerType"].Value.ToString().Trim() != "")
+                    if (Convert.ToString(row.Cells["CustomerType"].Value).Trim() != "")
                     {
                         row.Cells["CustomerTypeStr"].Value = replace.GetObjectFromID("客户类型", "", Convert.ToInt32(row.Cells["CustomerType"].Value.ToString().Trim())).ItemName.ToString();
 
                     }
                     // The three unit columns are translated through the company list, and the
                     // other codes through the named code tables.
-                    if (row.Cells["OperUnit"].Value.ToString().Trim() != "")
+                    if (Convert.ToString(row.Cells["OperUnit"].Value).Trim() != "")
                     {
                         row.Cells["OperUnitStr"].Value = company.GetCompanyNameFromID(Convert.ToInt32(row.Cells["OperUnit"].Value.ToString().Trim()));
 
                     }
-                    if (row.Cells["Unit"].Value.ToString().Trim() != "")
+                    if (Convert.ToString(row.Cells["Unit"].Value).Trim() != "")
                     {
                         row.Cells["UnitStr"].Value = company.GetCompanyNameFromID(Convert.ToInt32(row.Cells["Unit"].Value.ToString().Trim()));
 
                     }
-                    if (row.Cells["RecordUnit"].Value.ToString().Trim() != "")
+                    if (Convert.ToString(row.Cells["RecordUnit"].Value).Trim() != "")
                     {
                         row.Cells["RecordUnitStr"].Value = company.GetCompanyNameFromID(Convert.ToInt32(row.Cells["RecordUnit"].Value.ToString().Trim()));
 
