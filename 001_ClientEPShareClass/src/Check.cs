@@ -42,10 +42,9 @@ namespace Client.EP.ShareClass
             lRows = dv.Rows.Count;
             for (int i = 0; i < lRows; i++)
             {
-                // Value.ToString() throws on a null cell, so every row, including the new-row
-                // placeholder, needs a value.
-                WorkCode = dv["workCode", i].Value.ToString().Trim();
-                TrustClientCode = dv["ETrustClientCode", i].Value.ToString().Trim();
+                // A null cell, such as on the new-row placeholder, is read as an empty string.
+                WorkCode = Convert.ToString(dv["workCode", i].Value).Trim();
+                TrustClientCode = Convert.ToString(dv["ETrustClientCode", i].Value).Trim();
                 if (WorkCode != string.Empty)
                 {
                     dv.Rows[i].ErrorText = string.Empty;
@@ -98,7 +97,7 @@ namespace Client.EP.ShareClass
 
             // Only in-grid duplicates decide the result. The server list and the client code are
             // passed in but not used by WorkNumberCheck.
-            StrResult = WorkNumberCheck(WorkNumberList, WorkNumberListExists, WorkNumber,dv["ETrustClientCode", row].Value.ToString());
+            StrResult = WorkNumberCheck(WorkNumberList, WorkNumberListExists, WorkNumber,Convert.ToString(dv["ETrustClientCode", row].Value));
 
             return StrResult;
         }
