@@ -123,9 +123,9 @@ namespace Client.EP.ShareClass
             compnayId.ValueMember = "ID";
             compnayId.DataSource = Cxml.GetCompanyBind();
 
-            // Modifybtn is enabled on double-click only while IsAudit is true. Load always sets
-            // it, and permission 105 controls the initial state.
-            IsAudit = true;
+            // Modifybtn is enabled on double-click only while IsAudit is true. Permission 105
+            // sets both IsAudit and the initial state.
+            IsAudit = ClientTools.PopedomCheck(105, DockMain.userinfo.PopedomString);
             if (ClientTools.PopedomCheck(105, DockMain.userinfo.PopedomString))
             {
                 this.Modifybtn.Enabled = true;//修改业务
@@ -697,9 +697,14 @@ namespace Client.EP.ShareClass
                 }
             }
             #endregion  总公司权限
-            // Convert.ToInt32 throws if the box is empty or holds a decimal. The NumericTextBox
-            // allows up to 4 decimal places and negative values, so those inputs reach this line.
-            int intCostRiskmarginLockTime = Convert.ToInt32(this.txtCostRiskmarginLockTime.Text.Trim());
+            // An empty box or a decimal is refused here. The NumericTextBox allows up to 4
+            // decimal places and negative values, so those inputs reach this line.
+            int intCostRiskmarginLockTime;
+            if (!int.TryParse(this.txtCostRiskmarginLockTime.Text.Trim(), out intCostRiskmarginLockTime))
+            {
+                MessageBox.Show("锁定时限范围不可以超过默认48小时，请重新设置！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             // Lock time must be between 0 and 48 hours, inclusive at both ends.
             if (intCostRiskmarginLockTime > 48 || intCostRiskmarginLockTime < 0)
             {
@@ -1298,8 +1303,11 @@ namespace Client.EP.ShareClass
             if (xDataGridView1.Columns[e.ColumnIndex].HeaderText == "未存款金额" || xDataGridView1.Columns[e.ColumnIndex].HeaderText == "下放总风险金额")
             {
                 D_MIS_CheckReplCostList list = new D_MIS_CheckReplCostList();//查询业务
-                // The row index is not checked here. A click on a header cell whose text matches
-                // would read row -1.
+                // A click on a header cell has row index -1 and opens nothing.
+                if (e.RowIndex < 0)
+                {
+                    return;
+                }
                 list.StartUnit = Convert.ToInt32(xDataGridView1.Rows[e.RowIndex].Cells["CompanyID"].Value);
                 Check_SignerSearch form = new Check_SignerSearch();
                 form.ListObj = list;
