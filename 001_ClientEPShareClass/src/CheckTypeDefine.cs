@@ -170,7 +170,7 @@ namespace Client.EP.ShareClass
             {
                 return "错误的工作单号!";
             }
-            for (int i = 0; i < value.Length-1; i++)
+            for (int i = 0; i < value.Trim().Length; i++)
             {
                 if (intCheck(value.Trim().Substring(i,1)) != string.Empty)
                 {
