@@ -364,7 +364,7 @@ namespace Client.EP.ShareClass
                                         }
                                         else
                                         {
-                                            j = cityArea.Get_ID_FromProvinceCounty(idc.Province, idc.Area);
+                                            j = cityArea.Get_ID_FromProvinceCityCounty(idc.Province, idc.City, idc.Area);
                                         }
                                     }
                                     else if (idc.Province != null && idc.City != null)
@@ -430,8 +430,7 @@ namespace Client.EP.ShareClass
                                 {
                                     // For a municipality, the district is looked up under the
                                     // three-character prefix. Elsewhere the lookup uses province,
-                                    // city and district together, which is stricter than the
-                                    // sender-side lookup on province and district alone.
+                                    // city and district together, as on the sender side.
                                     string jk = zhi.Substring(0, 3);
                                     if (idc == null)
                                     {
@@ -489,11 +488,18 @@ namespace Client.EP.ShareClass
                                         // compared on the text before 市. Other records are
                                         // compared on the text before 省, and an input without 省
                                         // then fails. If the stored province contains neither
-                                        // character, IndexOf returns -1 and Substring throws.
-                                        if (dd.Province.IndexOf('省') == -1)
+                                        // character, the input must start with the whole province.
+                                        if (dd.Province.IndexOf('省') == -1 && dd.Province.IndexOf('市') == -1)
+                                        {
+                                            if (!str3.StartsWith(dd.Province, StringComparison.Ordinal))
+                                            {
+                                                returnStr = "到达地录入错误，系统中未查询到此地信息!  格式：XXX省XXX市XXX区";
+                                            }
+                                        }
+                                        else if (dd.Province.IndexOf('省') == -1)
                                         {
                                             str1 = dd.Province.Substring(0, dd.Province.IndexOf('市'));
-                                            str2 = str3.Substring(0, str3.IndexOf('市'));
+                                            str2 = str3.IndexOf('市') == -1 ? str3 : str3.Substring(0, str3.IndexOf('市'));
                                             if (str1 != str2)
                                             {
                                                 returnStr = "到达地录入错误，系统中未查询到此地信息!  格式：XXX省XXX市XXX区";
