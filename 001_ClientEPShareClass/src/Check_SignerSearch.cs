@@ -120,6 +120,7 @@ namespace Client.EP.ShareClass
                     {
                         ID = Convert.ToInt32(companySelect1.GetSelectValue);
                     }
+                    ListObj.StartUnitStr = ID.ToString();
                 }
             }
             if (!string.IsNullOrEmpty(txtWorkCode.Text))
