@@ -166,11 +166,9 @@ namespace Client.EP.ShareClass
                     str1 = "";
                     foreach (Company_DataContract_Object robj in RegionStatisticalTerm)
                     {
-                        // Matching needs the ID followed by a comma at a position after the start,
-                        // so the first ID and the last ID in the list never match. For "5,12,30",
-                        // 12 matches but 5 and 30 do not. A short ID can also match the end of a
-                        // longer one, as "2," inside "12,".
-                        if (newobj.ListCompanyId.IndexOf(robj.ID.ToString() + ",") > 0)
+                        // Matching needs the ID as a whole item of the comma-separated list, so
+                        // for "5,12,30" the IDs 5, 12 and 30 match and 2 does not.
+                        if (("," + newobj.ListCompanyId + ",").IndexOf("," + robj.ID.ToString() + ",") >= 0)
                         {
                             foreach (DataRow dr in CityAreDataSet.Set_CityArea.Select(serachstr))
                             {
