@@ -77,7 +77,7 @@ namespace Client.EP.ShareClass
             for (int i = 0; i < drs.Length; i++)
             {
                 dr = (Common.DataSet.QP.Set_CompanyUplinkDataSet.Set_CompanyUplinkRow)drs[i];
-                iCompanyId = dr.SecondCompanyID;
+                iCompanyId = dr.IsSecondCompanyIDNull() ? 0 : dr.SecondCompanyID;
                 break;
             }
             return iCompanyId;
@@ -143,7 +143,7 @@ namespace Client.EP.ShareClass
                 }
                 else//如果上一级公司已有,则接着判断第二公司是否已有
                 {
-                    if (!htCompanyId.ContainsKey(dr.SecondCompanyID))
+                    if (!dr.IsSecondCompanyIDNull() && !htCompanyId.ContainsKey(dr.SecondCompanyID))
                     {
                         if (!dr.IsSecondCompanyIDNull() && dr.SecondCompanyID > 0)
                         {
