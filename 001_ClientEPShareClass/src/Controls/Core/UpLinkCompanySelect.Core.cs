@@ -151,8 +151,8 @@ namespace Client.EP.ShareClass.Controls.Core
         public int GetCurrentCompany
         {
             // This is the first ID of the comma list, e.g. "12,15,18" gives 12. A single ID is
-            // converted whole.
-            get { return SelectValue.IndexOf(",") == -1 ? Convert.ToInt32(SelectValue) : Convert.ToInt32(SelectValue.Substring(0, SelectValue.IndexOf(","))); }
+            // converted whole, and the null of company 1 with 含下级 gives 1.
+            get { return SelectValue == null ? 1 : SelectValue.IndexOf(",") == -1 ? Convert.ToInt32(SelectValue) : Convert.ToInt32(SelectValue.Substring(0, SelectValue.IndexOf(","))); }
         }
 
         /// <summary>
@@ -263,6 +263,7 @@ namespace Client.EP.ShareClass.Controls.Core
         /// </summary>
         private void cb_Contain_CheckedChanged(object sender, System.EventArgs e)
         {
+            if (CurTreeNode == null || CurTreeNode.Tag == null) return;
             GetComanyRelationID(Convert.ToInt32((CurTreeNode.Tag as Common.DataType.Pub.Company_DataContract_Object).ID));
         }
         /// <summary>
