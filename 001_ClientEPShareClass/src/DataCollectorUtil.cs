@@ -29,7 +29,8 @@ namespace Client.EP.ShareClass
 
                 // The columns below are counted in characters of the UTF-8 decoded line, not in
                 // bytes.
-                StreamReader sr = new StreamReader(strFile, Encoding.UTF8);
+                using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
+                {
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.LJCollectorRow newLJrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
@@ -50,6 +51,7 @@ namespace Client.EP.ShareClass
                 // find none.
                 ImportDataCollectorDataSet1.LJCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
+                }
             }
             catch (Exception ex)
             {
@@ -75,7 +77,8 @@ namespace Client.EP.ShareClass
             try
             {
 
-                StreamReader sr = new StreamReader(strFile, Encoding.UTF8);
+                using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
+                {
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.DJCollectorRow newLJrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
@@ -95,6 +98,7 @@ namespace Client.EP.ShareClass
                 // After this the rows are Unchanged, as in the pickup import.
                 ImportDataCollectorDataSet1.DJCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
+                }
             }
             catch (Exception ex)
             {
@@ -119,7 +123,8 @@ namespace Client.EP.ShareClass
             try
             {
 
-                StreamReader sr = new StreamReader(strFile, Encoding.UTF8);
+                using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
+                {
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.FJCollectorRow newLJrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
@@ -139,6 +144,7 @@ namespace Client.EP.ShareClass
                 }
                 ImportDataCollectorDataSet1.FJCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
+                }
             }
             catch (Exception ex)
             {
@@ -162,7 +168,8 @@ namespace Client.EP.ShareClass
             try
             {
 
-                StreamReader sr = new StreamReader(strFile, Encoding.UTF8);
+                using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
+                {
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.YCCollectorRow newLJrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
@@ -181,6 +188,7 @@ namespace Client.EP.ShareClass
                 }
                 ImportDataCollectorDataSet1.YCCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
+                }
             }
             catch (Exception ex)
             {
@@ -204,7 +212,8 @@ namespace Client.EP.ShareClass
             try
             {
 
-                StreamReader sr = new StreamReader(strFile, Encoding.UTF8);
+                using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
+                {
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.FHCollectorRow newLJrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
@@ -222,6 +231,7 @@ namespace Client.EP.ShareClass
                 }
                 ImportDataCollectorDataSet1.FHCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
+                }
             }
             catch (Exception ex)
             {
@@ -245,7 +255,8 @@ namespace Client.EP.ShareClass
             try
             {
 
-                StreamReader sr = new StreamReader(strFile, Encoding.UTF8);
+                using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
+                {
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.PJCollectorRow newLJrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
@@ -263,6 +274,7 @@ namespace Client.EP.ShareClass
                 }
                 ImportDataCollectorDataSet1.PJCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
+                }
             }
             catch (Exception ex)
             {
@@ -287,7 +299,8 @@ namespace Client.EP.ShareClass
             try
             {
 
-                StreamReader sr = new StreamReader(strFile, Encoding.UTF8);
+                using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
+                {
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.QSCollectorRow newLJrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
@@ -306,6 +319,7 @@ namespace Client.EP.ShareClass
                 }
                 ImportDataCollectorDataSet1.QSCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
+                }
             }
             catch (Exception ex)
             {
