@@ -101,6 +101,7 @@ namespace Client.EP.ShareClass
                 province = "";
                 city = "";
                 area = "";
+                deliveryID = -1;
             }
         }
         /// <summary>
@@ -623,11 +624,11 @@ namespace Client.EP.ShareClass
                 {
                     for (int i = 0; i < fvtxt_TrustArea.SouceList.Rows.Count; i++)
                     {
-                        // With only a province chosen, each source row for that province with an
-                        // empty City is added.
+                        // With only a province chosen, every source row for that province is
+                        // added, including its cities and counties.
                         if (city == "")
                         {
-                            if (province == fvtxt_TrustArea.SouceList.Rows[i]["Province"].ToString() && fvtxt_TrustArea.SouceList.Rows[i]["City"].ToString() == "")
+                            if (province == fvtxt_TrustArea.SouceList.Rows[i]["Province"].ToString())
                             {
                                 _netDeliveryCost = new D_Net_DeliveryCost();
                                 _netDeliveryCost.GetCityAreaID = Convert.ToInt32(fvtxt_TrustArea.SouceList.Rows[i]["ID"]);
