@@ -66,7 +66,10 @@ namespace Client.EP.ShareClass
 
             // This appends instead of resetting, because one scale reading can arrive across
             // several DataReceived events.
-            builderVlue.Append(Encoding.ASCII.GetString(buf));
+            lock (builderVlue)
+            {
+                builderVlue.Append(Encoding.ASCII.GetString(buf));
+            }
         }
         /// <summary>
         /// 获取重量
@@ -80,7 +83,11 @@ namespace Client.EP.ShareClass
             {
                 return "";
             }
-            string strWeight = builderVlue.ToString();
+            string strWeight;
+            lock (builderVlue)
+            {
+                strWeight = builderVlue.ToString();
+            }
             if (strWeight.Length > 0)
             {
                 #region 提取
@@ -92,9 +99,12 @@ namespace Client.EP.ShareClass
             string strKg = string.Empty;
             if (str != null && str.Length > 1)
             {
-                // The buffer is cleared only once at least two space-separated tokens exist;
+                // The text read is removed from the buffer only once at least two space-separated tokens exist;
                 // otherwise the text is kept so more data can join it.
-                builderVlue.Length = 0;
+                lock (builderVlue)
+                {
+                    builderVlue.Remove(0, strWeight.Length);
+                }
                 for (int k = 0; k < str.Length; k++)
                 {
                     if (k != 0 && str[k].Trim().Length > 0)
