@@ -37,9 +37,9 @@ namespace Client.EP.ShareClass
         private CompanyXML CompanyX;
         private IDReplace replace = new IDReplace();
         /// <summary>
-        /// This is static, so every open instance of this form shares the same working table.
+        /// Each open instance of this form has its own working table.
         /// </summary>
-        private static Net_ArbitrationInfoDataSet.MIS_EndendDataTable workDT;
+        private Net_ArbitrationInfoDataSet.MIS_EndendDataTable workDT;
         private DataTable dt1;
         List<D_Net_ArbitrationInfo> endInfolist;
         D_Net_ArbitrationInfo endobj;
@@ -98,11 +98,17 @@ namespace Client.EP.ShareClass
 
         private void EndendBatchAdd_Import__Click(object sender, EventArgs e)
         {
-            // The new table created here is what CopyData fills through the static field. The
+            // The new table created here is what CopyData fills through the field. The
             // assignment on the next line then stores the same table, or a fresh empty one if the
-            // import failed.
+            // import failed. If the grid was not rebound, the previous table is kept so it still
+            // matches the rows shown.
+            Net_ArbitrationInfoDataSet.MIS_EndendDataTable previousDT = workDT;
             workDT = new Net_ArbitrationInfoDataSet.MIS_EndendDataTable();
             workDT = ImportAndCopyData(myDataGridView1, DockContent.userinfo);        //导入
+            if (myDataGridView1.DataSource != workDT)
+            {
+                workDT = previousDT;
+            }
             CheckImport();
         }
         #region 数据处理
