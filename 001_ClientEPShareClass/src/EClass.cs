@@ -53,6 +53,16 @@ namespace Client.EP.ShareClass
                 }
             }
         }
+        /// <summary>
+        /// 关闭串口
+        /// </summary>
+        public void CloseCom()
+        {
+            if (comm.IsOpen)
+            {
+                comm.Close();
+            }
+        }
         private void comm_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             int n = comm.BytesToRead;

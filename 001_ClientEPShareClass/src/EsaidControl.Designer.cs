@@ -111,7 +111,7 @@ namespace Client.EP.ShareClass
         /// </summary>
         public void CloseCom()
         {
-            eClass.OpenCom();
+            eClass.CloseCom();
             timer1.Enabled = false;
         }
     }
