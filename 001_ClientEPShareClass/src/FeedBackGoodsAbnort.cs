@@ -187,8 +187,8 @@ namespace Client.EP.ShareClass
             {
                 iMIS_StorageCommandServices = ServiceProxyFactoryLib.SPF.Create<IMIS_StorageCommandServices>("ZY.MIS_StorageCommandServices_SRV");
 
-                // Each service call below overwrites this, so when both updates and inserts run,
-                // only the insert result decides the message.
+                // When both updates and inserts run, a failed update result is kept even if the
+                // insert succeeds.
                 int DataCount = 0;
                 if (saveFlag)
                 {
@@ -239,7 +239,11 @@ namespace Client.EP.ShareClass
                                 }
                             }
 
-                            DataCount = iMIS_StorageCommandServices.AddMIS_StorageCommandMore(Inserobj.ToArray());
+                            int addCount = iMIS_StorageCommandServices.AddMIS_StorageCommandMore(Inserobj.ToArray());
+                            if (DataCount == 0)
+                            {
+                                DataCount = addCount;
+                            }
                         }           
                     }
                     else
