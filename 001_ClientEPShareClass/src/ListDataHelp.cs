@@ -157,7 +157,7 @@ namespace Client.EP.ShareClass
                // The comma is appended because every entry in the list ends with one, so the
                // search looks for the ID followed by its separator.
                CompanyID += ",";
-               if (seashipping.IndexOf(CompanyID) >= 0)
+               if (("," + seashipping).IndexOf("," + CompanyID) >= 0)
                {
                    return true;
                }
@@ -172,7 +172,7 @@ namespace Client.EP.ShareClass
                // Outside type 695 the type itself, with a comma appended, is looked up in the
                // harbour list; CompanyID is not used here.
                CompanyType += ",";
-               if (harbour.IndexOf(CompanyType) >= 0)
+               if (("," + harbour).IndexOf("," + CompanyType) >= 0)
                {
                    return true;
                }
