@@ -150,7 +150,7 @@ namespace Client.EP.ShareClass
                 {
                     d_MIS_PouchWorkOrder = iPouchServices.SelectPouchWorkOrder(strr, DockContent.userinfo.CompanyID);
                 }
-                catch { }
+                catch { d_MIS_PouchWorkOrder = new D_MIS_PouchWorkOrder[0]; }
 
                 //实际件数
                 foreach (D_MIS_PouchWorkOrder item in d_MIS_PouchWorkOrder)
@@ -265,7 +265,7 @@ namespace Client.EP.ShareClass
                     page = iPouchServices.SearchMIS_Pouch(resultPage);
                 }
                 catch { }
-                if (page.ListInfo.Length > 0)
+                if (page != null && page.ListInfo.Length > 0)
                 {
                     resultPage = page.ListInfo[0];
                     this.txtPouchCode.Text = resultPage.PouchCode == null ? "" : resultPage.PouchCode;
@@ -281,6 +281,12 @@ namespace Client.EP.ShareClass
                     this.txtDeleTime.Text = resultPage.DstateTime == null ? "" : resultPage.DstateTime.ToString();
                 }
                 string str = string.Empty;
+                if (ListD_MIS_PouchWorkSelect == null || ListD_MIS_PouchWorkSelect.Length == 0)
+                {
+                    MessageBox.Show("没有查询到相应的合包信息");
+                    this.Close();
+                    return;
+                }
 
 
                 //运单号
@@ -288,8 +294,7 @@ namespace Client.EP.ShareClass
                 {
                     str = str + item.WorkCode + ",";
                 }
-                // Removes the trailing comma from the code list sent to SelectPouchWorkOrder; a bag
-                // with no waybills gives an empty list and the notice below.
+                // Removes the trailing comma from the code list sent to SelectPouchWorkOrder.
                 str = str.TrimEnd(',');
                 try
                 {
@@ -301,7 +306,7 @@ namespace Client.EP.ShareClass
                 {
                     d_MIS_PouchWorkOrder = iPouchServices.SelectPouchWorkOrder(str, DockContent.userinfo.CompanyID);
                 }
-                catch { }
+                catch { d_MIS_PouchWorkOrder = new D_MIS_PouchWorkOrder[0]; }
 
                 // In query mode the actual piece counts come from the saved bag records and are
                 // not recounted. Each order row takes FactNum from the saved record with the same
@@ -346,7 +351,7 @@ namespace Client.EP.ShareClass
             {
                 iPouchServices = Client.Pub.ServiceProxyFactoryLib.SPF.Create<Common.Contract.QP.IPouchServices>("ZALRIZA.PouchServices_SRV");
             }
-            catch { MessageBox.Show("创建通道失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+            catch { MessageBox.Show("创建通道失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
 
             // The grid check runs first, so flagged waybills block the save before any bag or seal
             // code is checked.
@@ -387,12 +392,13 @@ namespace Client.EP.ShareClass
             }
             // A missing seal code or zero weight does not return early, but the else-if chain
             // means SaveInfo and AddMIS_Pouch run only when both checks pass.
+            decimal goodsHavValue;
             if (this.txtSealsCode.Text.Trim().ToString() == string.Empty)
             {
                 MessageBox.Show("请输入封签码！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.txtSealsCode.Focus();
             }
-            else if (this.txtGoodsHav.Text == "" || Convert.ToDecimal(this.txtGoodsHav.Text.Trim()) == 0)
+            else if (this.txtGoodsHav.Text == "" || !decimal.TryParse(this.txtGoodsHav.Text.Trim(), out goodsHavValue) || goodsHavValue == 0)
             {
 
                 MessageBox.Show("请填写重量后再保存!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -433,13 +439,13 @@ namespace Client.EP.ShareClass
             d_MIS_Pouch.DeviceCode = this.txtDeviceCode.Text.Trim();
             d_MIS_Pouch.SealsCode = this.txtSealsCode.Text.Trim();
             d_MIS_Pouch.GoodsHav = Convert.ToDecimal(this.txtGoodsHav.Text.Trim());
-            d_MIS_Pouch.GoodsNum = this.txtGoodsNum.Text.Trim() == null ? 0 : Convert.ToInt32(this.txtGoodsNum.Text.Trim());
+            d_MIS_Pouch.GoodsNum = this.txtGoodsNum.Text.Trim() == string.Empty ? 0 : Convert.ToInt32(this.txtGoodsNum.Text.Trim());
             d_MIS_Pouch.GoodsSize = this.txtGoodsSize.Text.Trim() == null ? "" : this.txtGoodsSize.Text.Trim();
-            d_MIS_Pouch.SumOrder = this.txtSumOrder.Text.Trim() == null ? 0 : Convert.ToInt32(this.txtSumOrder.Text.Trim());
+            d_MIS_Pouch.SumOrder = this.txtSumOrder.Text.Trim() == string.Empty ? 0 : Convert.ToInt32(this.txtSumOrder.Text.Trim());
             d_MIS_Pouch.OperMan = this.txtPouchName.Text.Trim();
             // txtPouchTime holds DateTime.Now.ToString() from load, so it parses back under the
             // same culture.
-            d_MIS_Pouch.OperTime = Convert.ToDateTime(this.txtPouchTime.Text.Trim());
+            d_MIS_Pouch.OperTime = this.txtPouchTime.Text.Trim() == string.Empty ? DateTime.Now : Convert.ToDateTime(this.txtPouchTime.Text.Trim());
             d_MIS_Pouch.UnitCode = DockContent.userinfo.CompanyID;
             d_MIS_Pouch.OperCode = DockContent.userinfo.EmployeeCode.ToString();
 
