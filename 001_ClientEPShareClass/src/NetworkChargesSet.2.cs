@@ -30,8 +30,7 @@ namespace Client.EP.ShareClass
             companyxml = new CompanyXML();
             cityAreaXML = new CityAreaXML();         
             D_Net_CompanyCost d = new D_Net_CompanyCost();
-            // With no branch chosen, both the duplicate check and the branch code lookup are
-            // skipped, and CompanyID keeps its default value.
+            // With no branch chosen, the save is refused before any price field is read.
             if (companySelect2.GetSelectValue != null )
             {
                 d.CompanyID = Convert.ToInt32(companySelect2.GetSelectValue);
@@ -49,6 +48,11 @@ namespace Client.EP.ShareClass
                 // The branch code is stored next to the ID, so this lookup must run after the ID
                 // is set.
                 d.CompanyCode = companyxml.GetCompanyObjectFromID(Convert.ToInt32(d.CompanyID)).Code;
+            }
+            else
+            {
+                MessageBox.Show("请选择单位", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
             }
             //省际中转垫付报价
             if (txtInterProvincialCost.Text.Trim() != "")
@@ -266,7 +270,8 @@ namespace Client.EP.ShareClass
                 return;
             }
             
-            // The record is appended to the pending list, which is sent as one batch.
+            // The pending list is emptied and the record appended, then sent as one batch.
+            lstCompanycost.Clear();
             lstCompanycost.Add(d);
             // The list has just been added to, so it is not empty here.
             if (lstCompanycost.Count > 0)
@@ -282,8 +287,8 @@ namespace Client.EP.ShareClass
                     if (icompanycostservices.InsertNet_CompanyCost(lstCompanycost.ToArray()) == 0)
                     {
                         MessageBox.Show("保存成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        // The list is cleared only after a successful save. Entries from a failed
-                        // attempt are still in it and go out again with the next click.
+                        // The list is cleared after a successful save. Entries from a failed
+                        // attempt are dropped before the next click adds its record.
                         lstCompanycost.Clear();
                         InitSingle();
                     }
