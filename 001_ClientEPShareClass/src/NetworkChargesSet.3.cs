@@ -22,6 +22,21 @@ namespace Client.EP.ShareClass
             // would throw, so leave before any row is read.
             if (e.RowIndex < 0)
                 return;
+            // A row with an empty rate cell is not loaded, so the fields are never left partly
+            // filled.
+            DataGridViewRow row = this.xDataGridView1.Rows[e.RowIndex];
+            if (new[] { "interProvincialCostDataGridViewTextBoxColumn", "interProvincialLowCostDataGridViewTextBoxColumn",
+                "aprovinceCostDataGridViewTextBoxColumn", "aprovinceLowCostDataGridViewTextBoxColumn",
+                "aCityCostDataGridViewTextBoxColumn", "aCityLowCostDataGridViewTextBoxColumn",
+                "costDeliveryDataGridViewTextBoxColumn", "aprovinceCostDeliveryDataGridViewTextBoxColumn",
+                "busCostDeliveryDataGridViewTextBoxColumn", "costLowDeliveryDataGridViewTextBoxColumn",
+                "aprovinceCostLowDeliveryDataGridViewTextBoxColumn", "busCostLowDeliveryDataGridViewTextBoxColumn",
+                "provinceCostCODDeliveryDataGridViewTextBoxColumn", "CostCODDeliveryDataGridViewTextBoxColumn",
+                "areaCostCODDeliveryDataGridViewTextBoxColumn", "ProvinceCostLowCODDeliveryInsert",
+                "CostLowCODDeliveryInsert", "AreaCostLowCODDeliveryInsert",
+                "costAviationDeliveryDataGridViewTextBoxColumn", "costLowAviationDeliveryDataGridViewTextBoxColumn" }
+                .Any(n => string.IsNullOrEmpty(Convert.ToString(row.Cells[n].Value))))
+                return;
             // companySelect3 is disabled by a double-click in either grid. This handler sets
             // companySelect2 to the row's company.
             this.companySelect3.Enabled = false;
@@ -32,9 +47,8 @@ namespace Client.EP.ShareClass
             {
 
                 this.companySelect2.SetCurCompanyID(Convert.ToInt32(this.xDataGridView1.Rows[e.RowIndex].Cells["companyID"].Value));
-                // A null cell value makes ToString throw here. The handler stops partway, so the
-                // text boxes above this line keep the new row's values and the boxes below keep
-                // the old ones.
+                // Rows with an empty rate cell were turned away above, so every cell read here
+                // holds a value.
                 txtInterProvincialCost.Text = this.xDataGridView1.Rows[e.RowIndex].Cells["interProvincialCostDataGridViewTextBoxColumn"].Value.ToString();
                 txtInterProvincialLowCost.Text = this.xDataGridView1.Rows[e.RowIndex].Cells["interProvincialLowCostDataGridViewTextBoxColumn"].Value.ToString();
                 txtAprovinceCost.Text = this.xDataGridView1.Rows[e.RowIndex].Cells["aprovinceCostDataGridViewTextBoxColumn"].Value.ToString();
@@ -69,9 +83,8 @@ namespace Client.EP.ShareClass
                 // Both must resolve to the same grid column.
                 DoubleClickObj.CompanyID = Convert.ToInt32(this.xDataGridView1.Rows[e.RowIndex].Cells["CompanyID"].Value);
                 // Each cell goes through ToString and then Convert.ToDecimal under the current
-                // culture. A null cell throws NullReferenceException. A DBNull cell becomes an
-                // empty string, and an empty or non-numeric string throws FormatException. This
-                // handler catches neither.
+                // culture. Empty cells were turned away above; a non-numeric string throws
+                // FormatException, which this handler does not catch.
                 DoubleClickObj.InterProvincialCost = Convert.ToDecimal(this.xDataGridView1.Rows[e.RowIndex].Cells["interProvincialCostDataGridViewTextBoxColumn"].Value.ToString());
                 DoubleClickObj.AprovinceCost = Convert.ToDecimal(this.xDataGridView1.Rows[e.RowIndex].Cells["aprovinceCostDataGridViewTextBoxColumn"].Value.ToString());
                 DoubleClickObj.ACityCost = Convert.ToDecimal(this.xDataGridView1.Rows[e.RowIndex].Cells["aCityCostDataGridViewTextBoxColumn"].Value.ToString());
@@ -100,6 +113,14 @@ namespace Client.EP.ShareClass
         private void xDataGridView2_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0)
+                return;
+            // As in the first grid, a row with an empty rate cell is not loaded.
+            DataGridViewRow row = this.xDataGridView2.Rows[e.RowIndex];
+            if (new[] { "InterProvincialCost", "InterProvincialLowCost", "AprovinceCost", "AprovinceLowCost", "ACityCost", "ACityLowCost",
+                "CostDelivery", "AprovinceCostDelivery", "BusCostDelivery", "CostLowDelivery", "AprovinceCostLowDelivery", "BusCostLowDelivery",
+                "ProvinceCostCODDelivery", "CostCODDelivery", "AreaCostCODDelivery", "ProvinceCostLowCODDelivery", "CostLowCODDelivery",
+                "AreaCostLowCODDelivery", "CostAviationDelivery", "CostLowAviationDelivery" }
+                .Any(n => string.IsNullOrEmpty(Convert.ToString(row.Cells[n].Value))))
                 return;
             this.companySelect3.Enabled = false;
             // In this grid the row key column is "ID" and the company column is "CompanyID2". This
