@@ -21,6 +21,8 @@ namespace Client.EP.ShareClass
         }
 
         private int company = 0;
+        private string searchTrustClientCode;
+        private string searchGetPerson;
 
         public OrderFormSearch()
         {
@@ -44,6 +46,8 @@ namespace Client.EP.ShareClass
 
         private void DataturnPage_PageClick(int page)
         {
+            txtTrustClientCode.Text = searchTrustClientCode;
+            txtGetPerson.Text = searchGetPerson;
             GetInfo(page);
             GetSearch();
         }
@@ -83,7 +87,6 @@ namespace Client.EP.ShareClass
 
         private void GetSearch()
         {
-            orderFormResultPage = new MIS_OrderFormResultPage();
             iMIS_OrderFormServices = SPF.Create<IMIS_OrderFormServices>("FD.MIS_OrderServices_SRV");
             try
             {
@@ -105,8 +108,11 @@ namespace Client.EP.ShareClass
                 {
                     turnPage.rowCountSet = (long)orderFormResultPage.RowCount;
                 }
-                // Only the client code and recipient boxes are cleared; the mobile and amount
-                // filters stay and apply to the next search or page.
+                // Only the client code and recipient boxes are cleared, once their values are
+                // kept for the page clicks; the mobile and amount filters stay and apply to the
+                // next search or page.
+                searchTrustClientCode = d_MIS_OrderForm.TrustClientCode;
+                searchGetPerson = d_MIS_OrderForm.GetPerson;
                 txtTrustClientCode.Text = "";
                 txtGetPerson.Text = "";
                 // The criteria object is dropped after a successful search, so paging always
