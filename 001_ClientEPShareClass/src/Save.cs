@@ -151,7 +151,7 @@ namespace Client.EP.ShareClass
 			{
 				// The checkbox applies to all rows, so the first entry decides whether to ask for
 				// void confirmation.
-				if (SetObj[0].State == 1)
+				if (SetObj.Length > 0 && SetObj[0] != null && SetObj[0].State == 1)
 				{
 					DialogResult dr = MessageBox.Show("作废后将不能恢复，是否作废", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 					if (dr == DialogResult.No)
