@@ -212,8 +212,10 @@ namespace Client.EP.ShareClass
             {
                 this.cbDstate.Checked = false;
             }
-            // The courier list loads after the saved DriverPer text has been placed in the box.
+            // Binding the courier list selects its first courier, so the saved DriverPer text is
+            // placed in the box again after it.
             this.SelCarSetup();
+            this.cboDriverPer.Text = this.keyWords.DriverPer;
         }
 
         protected override void Dispose(bool disposing)
