@@ -82,6 +82,7 @@ namespace Client.EP.ShareClass
                     }
                     else
                     {
+                        xGdvAdvance.DataSource = null;
                         MessageBox.Show("没有该单位的价格信息！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     sb.Close();
