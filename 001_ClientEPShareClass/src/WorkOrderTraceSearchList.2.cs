@@ -515,7 +515,7 @@ namespace Client.EP.ShareClass
                 {
                     this.dgvWorkScan1.DataSource = null;
                 }
-                if (resultObject1.WorkOrderInfo.Dstate != null)
+                if (resultObject1.WorkOrderInfo != null && resultObject1.WorkOrderInfo.Dstate != null)
                 {
                     // The details of Dstate are filled only when Dstate is 1. Any other value just
                     // clears the check box.
