@@ -178,7 +178,7 @@ namespace Client.EP.ShareClass
                     this.txtClaimsUnit.Text = this.company.GetCompanyNameFromID(info.ClaimUnit.Value);
                     this.txtCompleteID.Text = info.CaseID.ToString();
                     this.txtTreatmentTime.Text = info.TreatmentTime.ToString();
-                    this.txtAccidentContent.Text = info.AccidentContent.ToString();
+                    this.txtAccidentContent.Text = Convert.ToString(info.AccidentContent);
                     this.txtClaimsID.Text = info.ID.ToString();
                     // Claim states up to 2 share index 0, and higher states are shifted down by
                     // two. For example, state 4 selects index 2.
@@ -195,8 +195,8 @@ namespace Client.EP.ShareClass
                         this.cmbClaimsUnit.SetCurCompanyID(info.DutyUnit.Value);
                     }
                     this.PayMoney.Text = info.PayMoney.ToString();
-                    this.txtClaimsNotice.Text = info.ClaimNotice.ToString();
-                    this.txtDutyNotice.Text = info.DutyNotice.ToString();
+                    this.txtClaimsNotice.Text = Convert.ToString(info.ClaimNotice);
+                    this.txtDutyNotice.Text = Convert.ToString(info.DutyNotice);
                     this.txtNote.Text = info.PoperVar;
                 }
             }
