@@ -169,6 +169,18 @@ namespace Client.EP.ShareClass.订单导入
                     return "工作单号在当前表格中重复存在 ！"; 
                 }
 
+                //服务器中是否已存在
+                if (WorkNumberListExists != null)
+                {
+                    for (int i = 0; i < WorkNumberListExists.Count; i++)
+                    {
+                        if (WorkNumberListExists[i] != null && WorkNumberListExists[i].ToString().Trim() == WorkNumber.Trim())
+                        {
+                            return "工作单号已存在 ！";
+                        }
+                    }
+                }
+
                 // The checks below run only when Tools.WorkNumberCheck rejects the number. A
                 // number it accepts passes here unless it is a duplicate.
                 if (chkNumber(WorkNumber) != string.Empty)
