@@ -152,10 +152,9 @@ namespace Client.EP.ShareClass.订单导入
                     msg = CheckBase.Check_(new string[] { "SpaceCheck", "decimalCheck" }, zhi, new string[] { });
                     if (msg == string.Empty && dv["workCode", row].Value.ToString().Trim().Length > 0)
                     {
-                        // The work code must be at least three characters long here. Only codes
-                        // starting with 891 need a cash-on-delivery amount above zero; any other
-                        // code accepts zero.
-                        bool result = dv["workCode", row].Value.ToString().Substring(0, 3) == "891" ? (Convert.ToDecimal(zhi) > 0) : true;
+                        // Only codes starting with 891 need a cash-on-delivery amount above zero;
+                        // any other code accepts zero.
+                        bool result = dv["workCode", row].Value.ToString().StartsWith("891", StringComparison.Ordinal) ? (Convert.ToDecimal(zhi) > 0) : true;
                         if (!result)
                         {
                             msg = "此单代收款必须大于0!";
@@ -270,11 +269,14 @@ namespace Client.EP.ShareClass.订单导入
                 default:
                     break;
             }
-            // This result replaces the switch result for GetAddress, and the length rule below
-            // replaces both; "ab" always gives 收件地址错误.
+            // This check runs for GetAddress only when the switch found no error, and the length
+            // rule below replaces both; "ab" always gives 收件地址错误.
             if (colName.Trim() == "GetAddress")
             {
-                msg = Tools.IsCheckArea(zhi);
+                if (msg == string.Empty)
+                {
+                    msg = Tools.IsCheckArea(zhi);
+                }
 
                 if (zhi.Trim().Length < 3)
                 {
