@@ -225,7 +225,7 @@ namespace Client.EP.ShareClass.订单导入
             }
             else
             {
-                for (int s = 0; s < value.Length - 1; s++)
+                for (int s = 0; s < value.Trim().Length; s++)
                 {
                     if (intCheck(value.Trim().Substring(s, 1)) != string.Empty)
                     {
