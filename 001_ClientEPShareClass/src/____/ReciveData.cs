@@ -31,7 +31,7 @@ namespace Client.EP.ShareClass.公共类库
                 string str2 = string.Empty;
                 System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo();
                 start.FileName = Application.StartupPath + @"\ScanExe\shell.exe";
-                start.Arguments = " " + Application.StartupPath + @"\ScanExe\ 1 1";
+                start.Arguments = " \"" + Application.StartupPath + @"\ScanExe\\"" 1 1";
                 str2 = AppDomain.CurrentDomain.BaseDirectory + @"ScanExe\" + PoingName.Trim();
                 if (System.IO.File.Exists(str2))
                 {
