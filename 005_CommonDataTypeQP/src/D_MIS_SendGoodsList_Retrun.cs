@@ -139,6 +139,7 @@ namespace Common.DataType.QP
 		/// 接货人员伙食费
 		/// </summary>
 		private decimal? _SumCasCost;
+		[DataMember]
         public decimal? SumCasCost
 		{
 			get{return _SumCasCost;}
