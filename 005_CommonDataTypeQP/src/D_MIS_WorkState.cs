@@ -913,8 +913,10 @@ namespace Common.DataType.QP
     [Serializable]
     public class MIS_WorkStateResultPage
     {
+        [DataMemberAttribute]
         public D_MIS_WorkState[] ListInfo;
 
+        [DataMemberAttribute]
         public int RowCount;
     }
 
