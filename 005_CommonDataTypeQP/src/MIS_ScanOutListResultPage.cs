@@ -8,8 +8,10 @@ namespace Common.DataType.QP
     [DataContract]
     public class MIS_ScanOutListResultPage
     {
+        [DataMember]
         public D_MIS_ScanOutList[] ListInfo;
 
+        [DataMember]
         public int RowCount;
     }
 }
