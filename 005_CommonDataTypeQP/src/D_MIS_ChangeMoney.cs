@@ -88,11 +88,9 @@ namespace Common.DataType.QP
             set { _OldArivCost = value; }
         }
 
-        /// <summary>
-        /// Without DataMember this value is dropped on serialization, so it always arrives null on
-        /// the receiving side.
-        /// </summary>
         private string _TrustUnit;
+
+        [DataMember]
         public string TrustUnit
         {
             set { _TrustUnit = value; }
