@@ -63,6 +63,11 @@ namespace Tests
                 Assert.Equal("4,101,102,103", byMaster["4"]);
                 Assert.Equal("6,104", byMaster["6"]);
                 Assert.Equal("105", byMaster["105"]);
+
+                // By level (1 = 省会), a group keeps those of its companies in a provincial capital,
+                // its first and last ones too, and gains none whose ID ends another's.
+                D_BranchStatistics capital = new CityAreaXML().GetStatisticsCompany(1).First(g => g.MastCompanyId == "4");
+                Assert.Equal("4,101,102,103", capital.ListCompanyId);
             });
         }
 

@@ -195,11 +195,12 @@ namespace Tests
         public void OrderFormPagerAsksTheServerForTheNextPage()
         {
             D_MIS_OrderForm seed = fixture.Store.MIS_OrderForm.Rows[0];
-            for (int i = 1; i <= 21; i++)
+            for (int i = 1; i <= 22; i++)
             {
                 D_MIS_OrderForm order = Server.Data.Clone(seed);
                 order.EndUnit = 104;
                 order.TransactionNo = "P" + i;
+                order.GetPerson = i <= 21 ? "孔页" : "他人";
                 order.WriteTime = DateTime.Now.AddMinutes(-i);
                 fixture.Store.MIS_OrderForm.Insert(order);
             }
@@ -210,6 +211,9 @@ namespace Tests
                 {
                     Work(() => form.ShowDialog(), delegate (Form f)
                     {
+                        // The recipient filter of the search holds on the next page.
+                        Find<TextBox>(f, "txtGetPerson").Text = "孔页";
+                        Click(f, "btnSearch");
                         page1 = OrderNumbers(f);
                         Find<Control>(f, "turnPage").Controls.OfType<Button>().Single(c => c.Text == "下页").PerformClick();
                         page2 = OrderNumbers(f);
@@ -314,6 +318,9 @@ namespace Tests
                     form.Show();
                     Assert.Equal("工作单号在当前表格中重复存在 ！", Check.SingleCheckWorkNumber(dv, "1234567891", 2));
                     Assert.Equal("", Check.SingleCheckWorkNumber(dv, "2345678902", 1));
+                    // The order import's check also refuses a number the server already holds.
+                    dv.Rows.Add("3000000010", "");
+                    Assert.Equal("工作单号已存在 ！", Client.EP.ShareClass.订单导入.Check.SingleCheckWorkNumber(dv, "3000000010", 3));
                 }
                 // The server was asked whether the numbers exist (a failed call is reported).
                 Assert.Empty(UiFixture.Messages);
