@@ -96,6 +96,23 @@ namespace Tests
                 Assert.Equal("8+w*0.4", left.Cells["CalculateExpression"].Value);
                 Assert.Equal("0", left.Cells["QuoteSequence"].Value);
                 Assert.Equal(new[] { "保存成功！", "保存成功！", "保存成功！", "修改成功！", "确定禁用此标准？", "修改成功！" }, UiFixture.Messages);
+
+                // A new standard has no row for a band yet; saved with the sub-region box and only
+                // a province, it gets a record for each of that province's rows.
+                UiFixture.Messages.Clear();
+                ChooseArea(form, 7, "北京市", "", "");
+                Click(form, "btn_parameter_Add");
+                Click(form, "btn_formula_Add");
+                Find<Control>(form, "msktxt_WeightRange").Text = "0<w≤10";
+                Find<Control>(form, "msktxt_CalculaterFormula").Text = "3+w*0.5";
+                Click(form, "btn_formula_Save");
+                Find<CheckBox>(form, "chk_parameter_UnderArea").Checked = true;
+                Find<ComboBox>(form, "cmb_parameter_CostType").Text = "派送费";
+                Click(form, "btn_parameter_Save");
+                Assert.Equal(new[] { "请选择区域信息!", "保存成功！" }, UiFixture.Messages);
+                int areas = Find<FindValueTextBox>(form, "fvtxt_TrustArea").SouceList.Select("Province = '北京市'").Length;
+                Assert.True(areas > 1);
+                Assert.Equal(areas, server.Store.Net_DeliveryCost.Rows.Count(r => r.GetProvince == "北京市"));
             });
         }
 
@@ -164,11 +181,18 @@ namespace Tests
                 NetworkChargesSet form = Open<NetworkChargesSet>(shell, "单位网络费用管理");
                 Action add = delegate
                 {
-                    Pick(form, "companySelect2", 102);
                     foreach (Control box in Find<GroupBox>(form, "groupBox4").Controls.OfType<AlphanumericTextBox>())
                         box.Text = "2.5";
                     Click(form, "AddToGridViewBtn");
                 };
+                // 总部 with its sub-units is no single unit: nothing is saved.
+                Pick(form, "companySelect2", 1, true);
+                add();
+                Assert.Equal(new[] { "请选择单位" }, UiFixture.Messages);
+                Assert.Equal(3, server.Store.Net_CompanyCost.Rows.Count);
+
+                UiFixture.Messages.Clear();
+                Pick(form, "companySelect2", 102);
                 add();
                 Assert.Equal(new[] { "保存成功" }, UiFixture.Messages);
                 D_Net_CompanyCost row = server.Store.Net_CompanyCost.Rows.Single(r => r.CompanyID == 102);
