@@ -197,7 +197,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TopUpWithoutUnitAndExportWithoutRowsAreRefused()
+        public void TopUpWithoutUnitExportWithoutRowsAndModifyWithout105AreRefused()
         {
             WithShell(delegate (DockMain shell)
             {
@@ -212,6 +212,24 @@ namespace Tests
                 Get<TabControl>(screen, "tabControl1").SelectedIndex = 0;
                 Assert.Empty(Export(shell, TempXls("none")));
                 Assert.Equal("没有找到要导出的数据，请确认！", UiFixture.Messages.Last());
+
+                // A user without permission 105: double-clicking a state row does not offer 修改.
+                screen.Close();
+                string popedom = DockContent.userinfo.PopedomString;
+                DockContent.userinfo.PopedomString = string.Join(",", popedom.Split(',').Where(p => p.Trim() != "105"));
+                try
+                {
+                    screen = Open<CheckNet_State>(shell);
+                    Pick(screen, "companySelect1", 4, true);
+                    Click(screen, "btnSearch");
+                    Assert.Equal(new[] { "101", "102", "103" }, Column(Get<DataGridView>(screen, "xDataGridView1"), "CompanyID"));
+                    Raise(screen, "xDataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+                    Assert.False(Get<Button>(screen, "Modifybtn").Enabled);
+                }
+                finally
+                {
+                    DockContent.userinfo.PopedomString = popedom;
+                }
             });
         }
 
@@ -273,6 +291,16 @@ namespace Tests
                 List<List<string>> sheet = Export(shell, TempXls("risk"));
                 Assert.Equal(8, sheet.Count);
                 Assert.Contains("工作单号", sheet[0]);
+
+                // 监控此总包整体风险 on 华东运转中心 (a 总包) searches that unit's own rows only.
+                server.Store.MIS_CheckReplCostList.Insert(new Common.DataType.CW.D_MIS_CheckReplCostList { WorkCode = "3000000099", StartUnit = 2, ArriveUnit = 105,
+                    CostType = 9, CostNum = 100m, CostState = 0, CostOccurTime = DateTime.Now, CostOccurUnit = 2, CostConfirmUnit = 105, CostWay = 0, Dstate = 0, IsLockFlag = 0, SigninFlag = 0 });
+                Pick(screen, "companySelect1", 2, true);
+                Assert.True(Get<CheckBox>(screen, "chkZB").Visible);
+                Get<CheckBox>(screen, "chkZB").Checked = true;
+                Click(screen, "btnSearch");
+                Assert.Equal(new[] { "2" }, Column(grid, "startUnit"));
+                Assert.Contains(server.Store.MIS_CheckReplCostList.Rows, r => r.StartUnit != 2);
             });
         }
 
