@@ -1,5 +1,5 @@
 // Stand-in for NORNENEX.Tool, an outside string helper library: PublicStringTool.IsEmpty, as
-// CheckTypeDefine.cs (and ____/CheckTypeDefine.cs) call it.
+// CheckTypeDefine.cs (and 订单导入/CheckTypeDefine.cs) call it.
 namespace NORNENEX.Tool
 {
     public static class PublicStringTool

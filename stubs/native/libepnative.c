@@ -3,7 +3,7 @@
  *   winmm.dll    PlaySound        (PlaySysSound.cs)
  *   kernel32.dll Beep             (PlaySysSound.cs)
  *   Comm.dll     HTToPC, PCToHT   (DataCollector.cs, used by DataReadAndDown.cs)
- *   arkFlink.dll Ark_File_Recv, Ark_File_Send (____/ReciveData.cs)
+ *   arkFlink.dll Ark_File_Recv, Ark_File_Send (公共类库/ReciveData.cs)
  * Mapped to this library by Client.EP.ShareClass.dll.config. Mono passes strings as UTF-8.
  * The handheld terminal is a folder: $EP_TERMINAL_DIR, default ./Terminal. PCToHT and
  * Ark_File_Send write into it; HTToPC reads the files the terminal holds for upload from its

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: the waybill-number check used before importing orders
-// (Check.cs, ____/Check.cs). Hosted under both names the client uses.
+// (Check.cs, 订单导入/Check.cs). Hosted under both names the client uses.
 using System.Collections;
 using System.Linq;
 using Common.Contract.QP;
