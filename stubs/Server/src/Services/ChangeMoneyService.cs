@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: the COD/arrival-payment amount changes of a waybill, as the
-// 到付代收变更 tab of WorkOrderTraceSearchList.3.cs reads them.
+// 到付代收变更 tab of WorkOrderTraceSearchList.TabPages.cs reads them.
 using System.Linq;
 using Common.Contract.QP;
 using Common.DataType.QP;

@@ -1,5 +1,5 @@
 // Stand-in for the company's back end: claims (理赔) per waybill, as the claims tab of
-// WorkOrderTraceSearchList.3.cs reads them.
+// WorkOrderTraceSearchList.TabPages.cs reads them.
 using System.Linq;
 using Common.Contract.CW;
 using Common.DataType.CW;
