@@ -1564,7 +1564,7 @@ namespace Client.EP.ShareClass
                 {
                     // Single quotes are stripped from the selected unit string before it is sent
                     // to the service.
-                    ArchObj.CompanyIDStr = this.companySelect1.GetSelectValue.Trim().Replace("'", "").ToString();
+                    ArchObj.CompanyIDStr = this.companySelect1.GetSelectValue.Trim().Replace("'", "");
 
                 }
             }
@@ -1968,8 +1968,8 @@ namespace Client.EP.ShareClass
             }
             // The pickers use the format yyyy-MM-dd HH:mm:ss, and that text is parsed back with
             // the current culture.
-            ModifyObj.Time1 = Convert.ToDateTime(startTime.Text.ToString());
-            ModifyObj.Time2 = Convert.ToDateTime(endTime.Text.ToString());
+            ModifyObj.Time1 = Convert.ToDateTime(startTime.Text);
+            ModifyObj.Time2 = Convert.ToDateTime(endTime.Text);
         }
 
         private void turnPage2_PageClick(int page)

@@ -105,7 +105,7 @@ namespace Client.EP.ShareClass
             {
                 if (!chkZB.Checked)
                 {
-                    ListObj.StartUnitStr = this.companySelect1.GetSelectValue.Trim().Replace("'", "").ToString();//挂在始发
+                    ListObj.StartUnitStr = this.companySelect1.GetSelectValue.Trim().Replace("'", "");//挂在始发
                 }
                 else
                 {

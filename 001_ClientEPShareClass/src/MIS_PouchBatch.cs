@@ -369,7 +369,7 @@ namespace Client.EP.ShareClass
                 {
                     //填写的合包号，保存前再验证合包号是否已经重复添加
                     this.txtPouchCode.Text = "H" + this.txtPouchCode.Text.Trim().Substring(1);
-                    IsPouchcodeExist = iPouchServices.ValidatePouchExist(this.txtPouchCode.Text.ToString().Trim());
+                    IsPouchcodeExist = iPouchServices.ValidatePouchExist(this.txtPouchCode.Text.Trim());
                     if (IsPouchcodeExist > 0)
                     {
                         MessageBox.Show("该合包号已经存在，不可重复使用,请更换合包号后再保存！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -393,7 +393,7 @@ namespace Client.EP.ShareClass
             // A missing seal code or zero weight does not return early, but the else-if chain
             // means SaveInfo and AddMIS_Pouch run only when both checks pass.
             decimal goodsHavValue;
-            if (this.txtSealsCode.Text.Trim().ToString() == string.Empty)
+            if (this.txtSealsCode.Text.Trim() == string.Empty)
             {
                 MessageBox.Show("请输入封签码！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.txtSealsCode.Focus();

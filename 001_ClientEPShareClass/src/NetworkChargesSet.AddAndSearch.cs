@@ -337,7 +337,7 @@ namespace Client.EP.ShareClass
         private void SelectWhere()
         {
             companyxml = new CompanyXML();
-            if (comboBox3.Text.ToString() != "全部")
+            if (comboBox3.Text != "全部")
             {
                 // Neither index branch is taken for any other item, and then CompanyIDs keeps its
                 // earlier value.

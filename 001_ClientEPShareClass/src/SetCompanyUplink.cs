@@ -419,7 +419,7 @@ namespace Client.EP.ShareClass
                 {
                     this.csSecondCompanyIDUpdate.SetCurCompanyID(Convert.ToInt32(xdgvSetUplink.Rows[e.RowIndex].Cells["SecondCompanyID"].Value));
                 }
-                this.txtSecondIsNewDay.Text = xdgvSetUplink.Rows[e.RowIndex].Cells["SecondIsNewDay"].Value.ToString().ToString();
+                this.txtSecondIsNewDay.Text = xdgvSetUplink.Rows[e.RowIndex].Cells["SecondIsNewDay"].Value.ToString();
 
                 // The mapping from codes 0 to 6 to names must match the one in Search and the
                 // reverse mapping in btnSave_Click. Any other code leaves the previous text in the

@@ -86,7 +86,7 @@ namespace Client.EP.ShareClass.公共类库
                                 {
                                     // Outbound fixed layout: the code is 12 characters starting at
                                     // index 18. A line shorter than 30 characters throws.
-                                    strline = strline.Substring(18, 12).Trim().ToString();
+                                    strline = strline.Substring(18, 12).Trim();
                                     txtData.Add(strline);
                                 }
 
@@ -220,7 +220,7 @@ namespace Client.EP.ShareClass.公共类库
                                 // Other inbound lines: WriteCode is the first 6 characters and
                                 // WorkCode is the next 12, so the line must be at least 18
                                 // characters long.
-                                ro.WorkCode = strline.Substring(6, 12).Trim().ToString();
+                                ro.WorkCode = strline.Substring(6, 12).Trim();
                                 ro.WriteCode = strline.Substring(0, 6).Trim();
                             }
 
@@ -261,7 +261,7 @@ namespace Client.EP.ShareClass.公共类库
                                 {
                                     // Other outbound lines: WorkCode is 12 characters starting at
                                     // index 18, so the line must be at least 30 characters long.
-                                    ro.WorkCode = strline.Substring(18, 12).Trim().ToString();
+                                    ro.WorkCode = strline.Substring(18, 12).Trim();
                                     ro.WriteCode = strline.Substring(0, 6).Trim();
                                 }
 
