@@ -79,7 +79,7 @@ namespace Client.EP.ShareClass
 
                 using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
                 {
-                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.DJCollectorRow newLJrow = null;
+                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.DJCollectorRow newDJrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
                 string strLine = "";
@@ -87,13 +87,13 @@ namespace Client.EP.ShareClass
                 // Every line needs at least 54 characters.
                 while ((strLine = sr.ReadLine()) != null)
                 {
-                    newLJrow = ImportDataCollectorDataSet1.DJCollector.NewDJCollectorRow();
-                    newLJrow.OperationType = strLine.Substring(0, 2).Trim();
-                    newLJrow.WorkCode = strLine.Substring(2, 20).Trim();
-                    newLJrow.UpStation = strLine.Substring(22, 9).Trim();
-                    newLJrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(31, 14).Trim());
-                    newLJrow.OperationUnit = strLine.Substring(45, 9).Trim();
-                    ImportDataCollectorDataSet1.DJCollector.Rows.Add(newLJrow);
+                    newDJrow = ImportDataCollectorDataSet1.DJCollector.NewDJCollectorRow();
+                    newDJrow.OperationType = strLine.Substring(0, 2).Trim();
+                    newDJrow.WorkCode = strLine.Substring(2, 20).Trim();
+                    newDJrow.UpStation = strLine.Substring(22, 9).Trim();
+                    newDJrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(31, 14).Trim());
+                    newDJrow.OperationUnit = strLine.Substring(45, 9).Trim();
+                    ImportDataCollectorDataSet1.DJCollector.Rows.Add(newDJrow);
                 }
                 // After this the rows are Unchanged, as in the pickup import.
                 ImportDataCollectorDataSet1.DJCollector.AcceptChanges();
@@ -125,7 +125,7 @@ namespace Client.EP.ShareClass
 
                 using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
                 {
-                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.FJCollectorRow newLJrow = null;
+                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.FJCollectorRow newFJrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
                 string strLine = "";
@@ -133,14 +133,14 @@ namespace Client.EP.ShareClass
                 // Every line needs at least 54 characters.
                 while ((strLine = sr.ReadLine()) != null)
                 {
-                    newLJrow = ImportDataCollectorDataSet1.FJCollector.NewFJCollectorRow();
-                    newLJrow.OperationType = strLine.Substring(0, 2).Trim();
-                    newLJrow.WorkCode = strLine.Substring(2, 20).Trim();
-                    newLJrow.DownStation = strLine.Substring(22, 9).Trim();
-                    newLJrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(31, 14).Trim());
+                    newFJrow = ImportDataCollectorDataSet1.FJCollector.NewFJCollectorRow();
+                    newFJrow.OperationType = strLine.Substring(0, 2).Trim();
+                    newFJrow.WorkCode = strLine.Substring(2, 20).Trim();
+                    newFJrow.DownStation = strLine.Substring(22, 9).Trim();
+                    newFJrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(31, 14).Trim());
                     //增加登陆人
-                    newLJrow.OperationUnit = strLine.Substring(45, 9).Trim();
-                    ImportDataCollectorDataSet1.FJCollector.Rows.Add(newLJrow);
+                    newFJrow.OperationUnit = strLine.Substring(45, 9).Trim();
+                    ImportDataCollectorDataSet1.FJCollector.Rows.Add(newFJrow);
                 }
                 ImportDataCollectorDataSet1.FJCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
@@ -170,7 +170,7 @@ namespace Client.EP.ShareClass
 
                 using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
                 {
-                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.YCCollectorRow newLJrow = null;
+                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.YCCollectorRow newYCrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
                 string strLine = "";
@@ -178,13 +178,13 @@ namespace Client.EP.ShareClass
                 // Every line needs at least 54 characters.
                 while ((strLine = sr.ReadLine()) != null)
                 {
-                    newLJrow = ImportDataCollectorDataSet1.YCCollector.NewYCCollectorRow();
-                    newLJrow.OperationType = strLine.Substring(0, 2).Trim();
-                    newLJrow.WorkCode = strLine.Substring(2, 20).Trim();
-                    newLJrow.AbortID = strLine.Substring(22, 9).Trim();
-                    newLJrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(31, 14).Trim());
-                    newLJrow.OperationPerson = strLine.Substring(45, 9).Trim();
-                    ImportDataCollectorDataSet1.YCCollector.Rows.Add(newLJrow);
+                    newYCrow = ImportDataCollectorDataSet1.YCCollector.NewYCCollectorRow();
+                    newYCrow.OperationType = strLine.Substring(0, 2).Trim();
+                    newYCrow.WorkCode = strLine.Substring(2, 20).Trim();
+                    newYCrow.AbortID = strLine.Substring(22, 9).Trim();
+                    newYCrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(31, 14).Trim());
+                    newYCrow.OperationPerson = strLine.Substring(45, 9).Trim();
+                    ImportDataCollectorDataSet1.YCCollector.Rows.Add(newYCrow);
                 }
                 ImportDataCollectorDataSet1.YCCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
@@ -214,7 +214,7 @@ namespace Client.EP.ShareClass
 
                 using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
                 {
-                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.FHCollectorRow newLJrow = null;
+                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.FHCollectorRow newFHrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
                 string strLine = "";
@@ -222,12 +222,12 @@ namespace Client.EP.ShareClass
                 // least 45 characters.
                 while ((strLine = sr.ReadLine()) != null)
                 {
-                    newLJrow = ImportDataCollectorDataSet1.FHCollector.NewFHCollectorRow();
-                    newLJrow.OperationType = strLine.Substring(0, 2).Trim();
-                    newLJrow.WorkCode = strLine.Substring(2, 20).Trim();
-                    newLJrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(22, 14).Trim());
-                    newLJrow.OperationPerson = strLine.Substring(36, 9).Trim();
-                    ImportDataCollectorDataSet1.FHCollector.Rows.Add(newLJrow);
+                    newFHrow = ImportDataCollectorDataSet1.FHCollector.NewFHCollectorRow();
+                    newFHrow.OperationType = strLine.Substring(0, 2).Trim();
+                    newFHrow.WorkCode = strLine.Substring(2, 20).Trim();
+                    newFHrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(22, 14).Trim());
+                    newFHrow.OperationPerson = strLine.Substring(36, 9).Trim();
+                    ImportDataCollectorDataSet1.FHCollector.Rows.Add(newFHrow);
                 }
                 ImportDataCollectorDataSet1.FHCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
@@ -257,7 +257,7 @@ namespace Client.EP.ShareClass
 
                 using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
                 {
-                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.PJCollectorRow newLJrow = null;
+                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.PJCollectorRow newPJrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
                 string strLine = "";
@@ -265,12 +265,12 @@ namespace Client.EP.ShareClass
                 // read, time 40-54. Every line needs at least 54 characters.
                 while ((strLine = sr.ReadLine()) != null)
                 {
-                    newLJrow = ImportDataCollectorDataSet1.PJCollector.NewPJCollectorRow();
-                    newLJrow.OperationType = strLine.Substring(0, 2).Trim();
-                    newLJrow.WorkCode = strLine.Substring(2, 20).Trim();
-                    newLJrow.OperationPerson = strLine.Substring(22, 9).Trim();
-                    newLJrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(40, 14).Trim());
-                    ImportDataCollectorDataSet1.PJCollector.Rows.Add(newLJrow);
+                    newPJrow = ImportDataCollectorDataSet1.PJCollector.NewPJCollectorRow();
+                    newPJrow.OperationType = strLine.Substring(0, 2).Trim();
+                    newPJrow.WorkCode = strLine.Substring(2, 20).Trim();
+                    newPJrow.OperationPerson = strLine.Substring(22, 9).Trim();
+                    newPJrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(40, 14).Trim());
+                    ImportDataCollectorDataSet1.PJCollector.Rows.Add(newPJrow);
                 }
                 ImportDataCollectorDataSet1.PJCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
@@ -301,7 +301,7 @@ namespace Client.EP.ShareClass
 
                 using (StreamReader sr = new StreamReader(strFile, Encoding.UTF8))
                 {
-                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.QSCollectorRow newLJrow = null;
+                Client.EP.ShareClass.采集器.ImportDataCollectorDataSet.QSCollectorRow newQSrow = null;
                 Client.EP.ShareClass.采集器.ImportDataCollectorDataSet ImportDataCollectorDataSet1 = new Client.EP.ShareClass.采集器.ImportDataCollectorDataSet();
 
                 string strLine = "";
@@ -309,13 +309,13 @@ namespace Client.EP.ShareClass
                 // person 45-54. Every line needs at least 54 characters.
                 while ((strLine = sr.ReadLine()) != null)
                 {
-                    newLJrow = ImportDataCollectorDataSet1.QSCollector.NewQSCollectorRow();
-                    newLJrow.OperationType = strLine.Substring(0, 2).Trim();
-                    newLJrow.WorkCode = strLine.Substring(2, 20).Trim();
-                    newLJrow.DeliveryPerson = strLine.Substring(22, 9).Trim();
-                    newLJrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(31, 14).Trim());
-                    newLJrow.OperationPerson = strLine.Substring(45, 9).Trim();
-                    ImportDataCollectorDataSet1.QSCollector.Rows.Add(newLJrow);
+                    newQSrow = ImportDataCollectorDataSet1.QSCollector.NewQSCollectorRow();
+                    newQSrow.OperationType = strLine.Substring(0, 2).Trim();
+                    newQSrow.WorkCode = strLine.Substring(2, 20).Trim();
+                    newQSrow.DeliveryPerson = strLine.Substring(22, 9).Trim();
+                    newQSrow.OperationTime = StringOption.TimeFormatConversion(strLine.Substring(31, 14).Trim());
+                    newQSrow.OperationPerson = strLine.Substring(45, 9).Trim();
+                    ImportDataCollectorDataSet1.QSCollector.Rows.Add(newQSrow);
                 }
                 ImportDataCollectorDataSet1.QSCollector.AcceptChanges();
                 return ImportDataCollectorDataSet1;
