@@ -109,8 +109,8 @@ namespace Client.EP.ShareClass
             string strKg = string.Empty;
             if (str != null && str.Length > 1)
             {
-                // The text read is removed from the buffer only once at least two space-separated tokens exist;
-                // otherwise the text is kept so more data can join it.
+                // The text read is removed from the buffer only once at least two space-separated
+                // tokens exist; otherwise the text is kept so more data can join it.
                 lock (builderVlue)
                 {
                     builderVlue.Remove(0, strWeight.Length);
