@@ -231,7 +231,7 @@ namespace Client.EP.ShareClass
         /// <returns></returns>
         public string SignMethod(string str)
         {
-            string HashString = "YOUR_SIGN_KEY";
+            string HashString = System.Configuration.ConfigurationManager.AppSettings["SignKey"];
             str = str + HashString;
             string output = "";
             System.Security.Cryptography.MD5 md = System.Security.Cryptography.MD5.Create();//实例化一个md5对像

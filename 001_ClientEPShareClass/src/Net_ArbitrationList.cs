@@ -301,8 +301,8 @@ namespace Client.EP.ShareClass
             openFileDialog1.InitialDirectory = "C:\\";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                this.ftp1.User = "administrator";
-                this.ftp1.Password = "<FTP_PASSWORD>";
+                this.ftp1.User = ConfigurationManager.AppSettings["FtpUser"];
+                this.ftp1.Password = ConfigurationManager.AppSettings["FtpPassword"];
                 this.ftp1.Hostname = ConfigurationManager.AppSettings["FtpHost"];
                 this.ftp1.Port = 21;
                 this.ftp1.FtpPath = "Upload";
