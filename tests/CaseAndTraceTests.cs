@@ -143,7 +143,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CaseScreenWithoutPermissionsAndForUnknownCase()
+        public void CaseScreenWithoutPermissionsForTheComplainingUnitAndForUnknownCase()
         {
             UiFixture.Run(delegate
             {
@@ -163,6 +163,19 @@ namespace Tests
                 finally
                 {
                     DockContent.userinfo.PopedomString = popedom;
+                }
+                // With 194, a user of the complaining unit (杭州西湖营业部) still may not decide its case.
+                int company = DockContent.userinfo.CompanyID;
+                DockContent.userinfo.CompanyID = 104;
+                try
+                {
+                    Net_ArbitrationList form = OpenCase(shell, "1");
+                    Assert.False(Get<Button>(form, "btnSaveLast").Enabled);
+                    form.Close();
+                }
+                finally
+                {
+                    DockContent.userinfo.CompanyID = company;
                 }
                 OpenCase(shell, "99").Close();
                 Assert.Equal(new[] { "通道创建失败，请您重试！" }, UiFixture.Messages);
@@ -293,6 +306,14 @@ namespace Tests
                 DataGridView changes = Get<DataGridView>(form, "dgvConnection");
                 Assert.Equal(new object[] { "3000000043", 2000m, 1800m }, new[] { changes["workCode1", 0].Value, changes["oldReplCost1", 0].Value, changes["newReplCost1", 0].Value });
                 Assert.Empty(UiFixture.Messages);
+
+                // A trace comment is saved on the waybill (its page is taken off at load, so its
+                // handler is run directly).
+                Get<TextBox>(form, "txtCOMMENTS").Text = "已电话联系收件人";
+                Raise(form, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "保存跟踪日志成功！" }, UiFixture.Messages);
+                Assert.Equal(4L, server.Store.MIS_WorkOrderTrace.Rows.Single(t => t.COMMENTS == "已电话联系收件人").WorkID);
+                UiFixture.Messages.Clear();
                 form.Close();
 
                 // A waybill without exceptions (flag -1) nor changes; an unknown waybill.
@@ -302,8 +323,12 @@ namespace Tests
                 tabs.SelectedIndex = 1;
                 tabs.SelectedIndex = 2;
                 form.Close();
-                new WorkOrderTraceSearchList(999, "3000009990", "999", 0).Show();
-                Assert.Equal(new[] { "此运单没有异常信息！", "没有此单据到付代收变更信息！", "查询出错,请重试!" }, UiFixture.Messages);
+                form = new WorkOrderTraceSearchList(999, "3000009990", "999", 0);
+                form.Show();
+                // The server refuses a comment on a waybill it does not hold.
+                Get<TextBox>(form, "txtCOMMENTS").Text = "已电话联系收件人";
+                Raise(form, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "此运单没有异常信息！", "没有此单据到付代收变更信息！", "查询出错,请重试!", "保存跟踪日志失败！" }, UiFixture.Messages);
             });
         }
     }

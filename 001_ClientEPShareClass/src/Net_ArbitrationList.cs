@@ -220,8 +220,8 @@ namespace Client.EP.ShareClass
             }
             #endregion
             #region 加载最终验证结果
-            //权限
-            if (ClientTools.PopedomCheck(194, DockContent.userinfo.PopedomString))
+            //权限（投诉单位不能对自己的仲裁做最终处理）
+            if (ClientTools.PopedomCheck(194, DockContent.userinfo.PopedomString) && DockContent.userinfo.CompanyID.ToString() != netarbitrationinfoandlist.Arbitrationinfo.AccidentCompanyID)
             {
                 this.btnSaveLast.Enabled = true;
             }

@@ -313,7 +313,7 @@ namespace Client.EP.ShareClass
                 }
                 else
                 {
-                    MessageBox.Show("保存跟踪日志成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("保存跟踪日志失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             catch
