@@ -126,6 +126,21 @@ namespace Tests
         }
 
         [Fact]
+        public void TemplatePagerAsksTheServerForTheNextPage()
+        {
+            WithShell(delegate (DockMain shell)
+            {
+                shell.OpenNewFormInDockPanel("Client.EP.ShareClass.dll", "Client.EP.ShareClass.frm_MainFrom", "对应模板设置", "");
+                frm_MainFrom list = (frm_MainFrom)shell.ActiveMdiChild;
+                list.turnPage1.SingerPageRows = 2;
+                Click(list, "btnSelect");
+                Assert.Equal(new[] { "投诉回复模板", "投诉回复模板" }, Column(list.xDataGridView1, "TemplateName"));
+                list.turnPage1.Controls.OfType<Button>().Single(c => c.Text == "下页").PerformClick();
+                Assert.Equal(new[] { "理赔通知模板" }, Column(list.xDataGridView1, "TemplateName"));
+            });
+        }
+
+        [Fact]
         public void ShellLogsEachScreenItOpens()
         {
             UiFixture.Run(delegate

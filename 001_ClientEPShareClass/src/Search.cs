@@ -35,6 +35,8 @@ namespace Client.EP.ShareClass
 			Set_CorrespondObject websearch = new Set_CorrespondObject();
 			// The only filter sent is the operating company ID, as a string.
 			websearch.OperCompanyStr = this._CompanyId.ToString();
+			websearch.page = page;
+			websearch.pagecount = this._frm.turnPage1.SingerPageRows;
 			ResultPage_Set_Correspond result = new ResultPage_Set_Correspond();
 			StateBar sbb = new StateBar();
 			sbb.Show("数据载入中，请稍等···");
