@@ -134,6 +134,10 @@ namespace Tests
                 ImportAndReadDataLDP.RunImportEIR(ref eir, ref newLayout);
                 Assert.Equal(new[] { "1234567891/1001/", "3456789013/100101/L01" }, eir.Select(r => r.WorkCode + "/" + r.WriteCode + "/" + (r.IsLinesNull() ? "" : r.Lines)));
                 Assert.True(newLayout);
+                // A line too short for its layout stops that read, and the file is left free for the next scan.
+                File.WriteAllText(Path.Combine(scanExe, "XCK.TXT"), "100101\r\n");
+                Assert.ThrowsAny<ArgumentOutOfRangeException>(() => ImportAndReadDataLDP.RunImportEIR(ref eir, ref newLayout));
+                File.WriteAllText(Path.Combine(scanExe, "XCK.TXT"), outbound);
 
                 File.WriteAllText(Path.Combine(scanExe, "xck.txt"), "2345678902,1001\r\n" + outbound);
                 MIS_DCT_ScanDataSet ds = ImportReciveDate.AppendDataToDataSet(false, new MIS_DCT_ScanDataSet());

@@ -19,33 +19,39 @@ namespace Client.EP.ShareClass
         {
             string str = string.Empty;
             StreamReader reader = new StreamReader(File, Encoding.UTF8);
-            // Reading stops at the first empty line, so any lines after a blank line are ignored.
-            while (((str = reader.ReadLine()) != null) && (str != string.Empty))
+            try
             {
-                // A 41-character line holds WorkCode in the first 18 characters and WriteCode in
-                // the next 9.
-                if (str.Length == 0x29)
+                // Reading stops at the first empty line, so any lines after a blank line are ignored.
+                while (((str = reader.ReadLine()) != null) && (str != string.Empty))
                 {
-                    MIS_DCT_ScanDataSet.ScanRow row = dt.NewScanRow();
-                    row.WorkCode = str.Substring(0, 0x12).Trim();
-                    row.WriteCode = str.Substring(0x12, 9).Trim();
-                    row.Lines = null;
-                    dt.AddScanRow(row);
-                    flag = false;
-                }
-                else
-                {
-                    MIS_DCT_ScanDataSet.ScanRow row2 = dt.NewScanRow();
-                    // Other lines hold WriteCode in the first 6 characters, Lines at 12–17 and
-                    // WorkCode at 18–29; a line shorter than 30 characters throws.
-                    row2.WorkCode = str.Substring(0x12, 12).Trim();
-                    row2.Lines = str.Substring(12, 6).Trim();
-                    row2.WriteCode = str.Substring(0, 6).Trim();
-                    dt.AddScanRow(row2);
-                    flag = true;
+                    // A 41-character line holds WorkCode in the first 18 characters and WriteCode in
+                    // the next 9.
+                    if (str.Length == 0x29)
+                    {
+                        MIS_DCT_ScanDataSet.ScanRow row = dt.NewScanRow();
+                        row.WorkCode = str.Substring(0, 0x12).Trim();
+                        row.WriteCode = str.Substring(0x12, 9).Trim();
+                        row.Lines = null;
+                        dt.AddScanRow(row);
+                        flag = false;
+                    }
+                    else
+                    {
+                        MIS_DCT_ScanDataSet.ScanRow row2 = dt.NewScanRow();
+                        // Other lines hold WriteCode in the first 6 characters, Lines at 12–17 and
+                        // WorkCode at 18–29; a line shorter than 30 characters throws.
+                        row2.WorkCode = str.Substring(0x12, 12).Trim();
+                        row2.Lines = str.Substring(12, 6).Trim();
+                        row2.WriteCode = str.Substring(0, 6).Trim();
+                        dt.AddScanRow(row2);
+                        flag = true;
+                    }
                 }
             }
-            reader.Close();
+            finally
+            {
+                reader.Close();
+            }
             // Marks the rows as unchanged, so later code cannot tell them apart as newly added.
             dt.AcceptChanges();
         }
