@@ -124,6 +124,25 @@ namespace Tests
         }
 
         [Fact]
+        public void StationSpotSearchKeepsThePickedDestination()
+        {
+            WaybillOf("3000000065").GetCityAreaID = 14;
+            WithShell(shell =>
+            {
+                shell.OpenNewFormInDockPanel("Client.EP.ShareClass.dll", "Client.EP.ShareClass.StationSpot", "配送站点识别", "");
+                Form form = shell.ActiveMdiChild;
+                Pick(form, "cCompany", 104);
+                Find<Client.Pub.WinFormsUI.Controls.FindValueTextBox>(form, "txtGetCity").cityAreaID = 13;
+                // The second search (as after a save) still filters on the destination shown.
+                for (int search = 0; search < 2; search++)
+                {
+                    Click(form, "btnSearch");
+                    Assert.Equal(new[] { "3000000021" }, Column(Find<DataGridView>(form, "dgvScanInList"), "workCode"));
+                }
+            });
+        }
+
+        [Fact]
         public void UpdateMainAreaModifiesAndVoidsAKeywordButRefusesOneTheStationHas()
         {
             D_Set_StationKeyWords stored = server.Store.Set_StationKeyWords.Find(1);
@@ -213,7 +232,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SetCompanyUplinkRefusesANewUplinkWithoutUplinkUnit()
+        public void SetCompanyUplinkRefusesANewUplinkWithoutUplinkUnitAndReportsAnUnreachableServer()
         {
             WithShell(shell =>
             {
@@ -223,6 +242,23 @@ namespace Tests
                 Click(form, "btnAdd");
                 Click(form, "btnSave");
                 Assert.Equal(new[] { "对应中转单位不为空！" }, UiFixture.Messages);
+
+                // With the units picked but the server out of reach, the save reports its failure.
+                UiFixture.Messages.Clear();
+                Pick(form, "csUnitCodeUpdate", 3);
+                Pick(form, "csUpLinkCompanyIDUpdate", 2);
+                Pick(form, "csSecondCompanyIDUpdate", 5);
+                string address = Client.Pub.ClientParameter.ServerAddress;
+                Client.Pub.ClientParameter.ServerAddress = "http://127.0.0.1:" + Server.Host.FreePort() + "/";
+                try
+                {
+                    Click(form, "btnSave");
+                }
+                finally
+                {
+                    Client.Pub.ClientParameter.ServerAddress = address;
+                }
+                Assert.StartsWith("保存操作失败！", Assert.Single(UiFixture.Messages));
             });
         }
 
@@ -295,6 +331,25 @@ namespace Tests
             Assert.Equal(new object[] { 8L, 2, 9L, 1 }, server.Store.MIS_PouchWork.Rows.Where(w => w.PouchCode == "H000100").SelectMany(w => new object[] { w.WorkID, w.FactNum }).ToArray());
             Assert.Null(WaybillOf("3000000080").PouchCode);
             Assert.Equal(0, server.Store.MIS_Pouch.Rows.Single(p => p.PouchCode == "H000001").Dstate);
+        }
+
+        [Fact]
+        public void PouchVoidSendsOnlyThePouchTyped()
+        {
+            WithShell(shell =>
+            {
+                ShowDialog(shell, new MIS_PouchBatch { flage = 2 }, dialog =>
+                {
+                    Find<TextBox>(dialog, "txtPouchCode").Text = "H000001";
+                    Click(dialog, "btnDele");
+                    // H000001 is made again meanwhile; voiding an unknown code from the same form leaves it.
+                    server.Store.MIS_Pouch.Insert(new D_MIS_Pouch { PouchCode = "H000001", Dstate = 0 });
+                    Find<TextBox>(dialog, "txtPouchCode").Text = "H999999";
+                    Click(dialog, "btnDele");
+                });
+                Assert.Equal(new[] { "保存成功！", "保存失败！" }, UiFixture.Messages.Where(m => m.StartsWith("保存")));
+            });
+            Assert.Equal(new[] { 1, 0 }, server.Store.MIS_Pouch.Rows.Where(p => p.PouchCode == "H000001").Select(p => p.Dstate.Value));
         }
 
         [Fact]

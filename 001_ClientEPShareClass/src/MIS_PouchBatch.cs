@@ -483,6 +483,8 @@ namespace Client.EP.ShareClass
                 d_MIS_Pouch.Dstate = 1;
                 d_MIS_Pouch.DstateName = DockContent.userinfo.EmployeeName;
                 d_MIS_Pouch.DstateTime = DateTime.Now;
+                // The void record is sent alone, not after records of an earlier save or void.
+                d_MIS_PouchToList = new List<D_MIS_Pouch>();
                 d_MIS_PouchToList.Add(d_MIS_Pouch);
                 Common.Contract.QP.IPouchServices iPouchServices = null;
                 try

@@ -608,28 +608,39 @@ namespace Client.EP.ShareClass
                 {
                     sb = new StateBar();
                     sb.Show("");
-                    iSetCompanyUplinkServices = ServiceProxyFactoryLib.SPF.Create<ISetCompanyUplinkServices>("QP.SetCompanyUplinkServices_SRV");
-                    // The service returns 0 on success. Any other value is reported as a failure,
-                    // and the form is kept as it is.
-                    if (iSetCompanyUplinkServices.SaveSet_CompanyUplink(SetCompanyUplinkList.ToArray()) == 0)
+                    try
                     {
-                        MessageBox.Show("保存操作成功！",
-                        "提示",
-                        MessageBoxButtons.OK,
-                        MessageBoxIcon.Asterisk);
-                        // After a successful save, the group is disabled and reset to the default
-                        // times. The grid is not refreshed until the next search.
-                        ClearInfo(grpUpLink, "Enabled", false);
-                        ClearInfo(grpUpLink, "Clear", false);
-                        sb.Close();
+                        iSetCompanyUplinkServices = ServiceProxyFactoryLib.SPF.Create<ISetCompanyUplinkServices>("QP.SetCompanyUplinkServices_SRV");
+                        // The service returns 0 on success. Any other value is reported as a failure,
+                        // and the form is kept as it is.
+                        if (iSetCompanyUplinkServices.SaveSet_CompanyUplink(SetCompanyUplinkList.ToArray()) == 0)
+                        {
+                            MessageBox.Show("保存操作成功！",
+                            "提示",
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Asterisk);
+                            // After a successful save, the group is disabled and reset to the default
+                            // times. The grid is not refreshed until the next search.
+                            ClearInfo(grpUpLink, "Enabled", false);
+                            ClearInfo(grpUpLink, "Clear", false);
+                            sb.Close();
+                        }
+                        else
+                        {
+                            MessageBox.Show("保存操作失败！",
+                            "警告",
+                            MessageBoxButtons.OK,
+                            MessageBoxIcon.Asterisk);
+                            sb.Close();
+                        }
                     }
-                    else
+                    catch (Exception ex)
                     {
-                        MessageBox.Show("保存操作失败！",
-                        "警告",
+                        sb.Close();
+                        MessageBox.Show("保存操作失败！" + (ex.InnerException != null ? ex.InnerException.Message : ex.Message),
+                        "错误",
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Asterisk);
-                        sb.Close();
                     }
                 }
             }
@@ -1197,7 +1208,19 @@ namespace Client.EP.ShareClass
                 uplinker.SecondCompanyID = Convert.ToInt32(this.csSecondCompanyIDUpdate.GetSelectValue);
                 // A positive count means the pickup unit is already set as second-level unit of
                 // the selected second-level unit. Two units may not point at each other.
-                int n = iSetCompanyUplinkServices.SelectIsCompanyIDAndSecondEachOtherSet(uplinker);
+                int n;
+                try
+                {
+                    n = iSetCompanyUplinkServices.SelectIsCompanyIDAndSecondEachOtherSet(uplinker);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("保存操作失败！" + (ex.InnerException != null ? ex.InnerException.Message : ex.Message),
+                    "错误",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Asterisk);
+                    return false;
+                }
                 if (n > 0)
                 {
                     MessageBox.Show("已设" + this.csUnitCodeUpdate.GetText + "为" + this.csSecondCompanyIDUpdate.GetText + "的二级单位，不能互相设置！",

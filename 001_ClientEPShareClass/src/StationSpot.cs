@@ -114,9 +114,6 @@ namespace Client.EP.ShareClass
             else
             {
                 this.dgvScanInList.DataSource = result.SearchInfo;
-                // The chosen destination ID is reset only when rows are found. Pressing search
-                // again without picking a destination then leaves GetCity unset.
-                txtGetCity.cityAreaID = 0;
             }
         }
         private void StationSpot_Save__Click(object sender, EventArgs e)
