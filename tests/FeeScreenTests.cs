@@ -153,6 +153,12 @@ namespace Tests
 
                 Raise(form, "xDataGridView2_CellDoubleClick", rates, new DataGridViewCellEventArgs(0, 0));
                 Assert.Equal("1.0", Find<Control>(form, "txtCostDelivery2").Text);
+                // A rate that is not a number is refused with a message.
+                Find<Control>(form, "txtCostDelivery2").Text = "1.3元";
+                Click(form, "SaveBtn");
+                Assert.Equal(new[] { "请填写正确的金额" }, UiFixture.Messages);
+                Assert.Equal(1.0m, server.Store.Net_CompanyCost.Rows.Single(r => r.CompanyID == 101).CostDelivery);
+                UiFixture.Messages.Clear();
                 Find<Control>(form, "txtCostDelivery2").Text = "1.3";
                 Click(form, "SaveBtn");
                 Assert.Equal(new[] { "修改成功" }, UiFixture.Messages);
@@ -179,10 +185,12 @@ namespace Tests
             WithShell(delegate (DockMain shell)
             {
                 NetworkChargesSet form = Open<NetworkChargesSet>(shell, "单位网络费用管理");
+                string lastRate = "2.5";
                 Action add = delegate
                 {
                     foreach (Control box in Find<GroupBox>(form, "groupBox4").Controls.OfType<AlphanumericTextBox>())
                         box.Text = "2.5";
+                    Find<Control>(form, "txtCostLowAviationDelivery").Text = lastRate;
                     Click(form, "AddToGridViewBtn");
                 };
                 // 总部 with its sub-units is no single unit: nothing is saved.
@@ -191,8 +199,16 @@ namespace Tests
                 Assert.Equal(new[] { "请选择单位" }, UiFixture.Messages);
                 Assert.Equal(3, server.Store.Net_CompanyCost.Rows.Count);
 
+                // A rate that is not a number is refused with a message.
                 UiFixture.Messages.Clear();
                 Pick(form, "companySelect2", 102);
+                lastRate = "2.5元";
+                add();
+                Assert.Equal(new[] { "请填写正确的金额" }, UiFixture.Messages);
+                Assert.Equal(3, server.Store.Net_CompanyCost.Rows.Count);
+
+                UiFixture.Messages.Clear();
+                lastRate = "2.5";
                 add();
                 Assert.Equal(new[] { "保存成功" }, UiFixture.Messages);
                 D_Net_CompanyCost row = server.Store.Net_CompanyCost.Rows.Single(r => r.CompanyID == 102);

@@ -54,11 +54,21 @@ namespace Client.EP.ShareClass
                 MessageBox.Show("请选择单位", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
+            // A price that is not a number is refused here, so the Convert.ToDecimal calls below
+            // only meet numbers; empty boxes get their own messages below.
+            foreach (Control ctrl in groupBox4.Controls)
+            {
+                decimal price;
+                if (ctrl is AlphanumericTextBox && ctrl.Text.Trim() != "" && !decimal.TryParse(ctrl.Text.Trim(), out price))
+                {
+                    MessageBox.Show("请填写正确的金额", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    ctrl.Focus();
+                    return;
+                }
+            }
             //省际中转垫付报价
             if (txtInterProvincialCost.Text.Trim() != "")
             {
-                // Convert.ToDecimal throws on text that is not a number. This happens outside the
-                // try block below, so nothing has been sent to the service when it fails.
                 d.InterProvincialCost = Convert.ToDecimal(txtInterProvincialCost.Text.Trim());
             }
             else

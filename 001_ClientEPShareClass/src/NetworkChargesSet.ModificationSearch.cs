@@ -35,10 +35,9 @@ namespace Client.EP.ShareClass
                 // Exchange is only ever set to true here and never reset in this method. Once any
                 // field differs it stays true until other code clears it.
                 Exchange = true;
-                // Convert.ToDecimal throws FormatException on empty or non-numeric text, and
-                // OverflowException on values beyond decimal range. No block catches this, so one
-                // bad box aborts the method, leaving lstInsertObjs holding only the records built
-                // before it.
+                // Convert.ToDecimal throws FormatException on empty or non-numeric text, which
+                // aborts the method; SaveBtn_Click catches it and refuses the save. Values beyond
+                // decimal range throw OverflowException.
                 UpdateObj.InterProvincialCost = Convert.ToDecimal(txtInterProvincialCost2.Text.Trim());
                 D_Net_CompanyCostModify modif = new D_Net_CompanyCostModify();
                 // The audit record is keyed by the company of the row being edited, while

@@ -195,7 +195,15 @@ namespace Client.EP.ShareClass
             {
                 // CheckExchange runs first and sets Exchange. The service is only called when
                 // Exchange is true after that call.
-                CheckExchange();
+                try
+                {
+                    CheckExchange();
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("请填写正确的金额", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 if (Exchange)
                 {
                     try
