@@ -146,6 +146,21 @@ namespace Tests
                 pager.Controls.OfType<Button>().Single(b => b.Text == "下页").PerformClick();
                 Assert.Equal(new[] { "105", "106" }, Column(grid, "CompanyID"));
                 Assert.Contains(pager.Controls.OfType<Label>(), l => l.Text.Contains("共6条"));
+
+                // The modification-record tab pages with its own pager and leaves the state tab's alone.
+                for (int i = 0; i < 3; i++)
+                    server.Store.MIS_SetModifyRecord.Insert(new Common.DataType.CW.D_MIS_SetModifyRecord { CompnayId = 102, TableNameID = 10,
+                        ColName = "CostRiskmarginLockTime", OldValue = i.ToString(), NewValue = (i + 1).ToString(), WriteTime = DateTime.Now.AddMinutes(-i) });
+                TurnPage history = Get<TurnPage>(screen, "pageModify");
+                history.SingerPageRows = 2;
+                Get<TabControl>(screen, "tabControl1").SelectedIndex = 2;
+                Pick(screen, "csModifyCompany", 102);
+                Click(screen, "btnModifySearch");
+                DataGridView records = Get<DataGridView>(screen, "dgvModifyRecord");
+                Assert.Equal(new[] { "0", "1" }, Column(records, "OldValue"));
+                history.Controls.OfType<Button>().Single(b => b.Text == "下页").PerformClick();
+                Assert.Equal(new[] { "2" }, Column(records, "OldValue"));
+                Assert.Contains(pager.Controls.OfType<Label>(), l => l.Text.Contains("共6条"));
             });
         }
 
@@ -318,6 +333,12 @@ namespace Tests
                 grid.CurrentCell = grid.Rows[1].Cells["stuName"];
                 Raise(screen, "xDataGridView2_CellClick", null, new DataGridViewCellEventArgs(grid.Columns["stuName"].Index, 1));
                 Get<TextBox>(screen, "txtSilverNetName2").Text = "闵行营业部新户";
+                // An amount that is not a number, such as a lone dot, is refused with a message.
+                Get<TextBox>(screen, "txtCostPrepaidBase1").Text = ".";
+                Click(screen, "btnSaveInfo");
+                Assert.Equal(new[] { "预付款保底额不是正确的金额!" }, UiFixture.Messages);
+                Assert.Equal("上海闵行营业部", server.Store.Net_Account.Find(2).SilverNetName);
+                UiFixture.Messages.Clear();
                 Get<TextBox>(screen, "txtCostPrepaidBase1").Text = "2500";
                 Click(screen, "btnSaveInfo");
                 Assert.Contains("闵行营业部新户", Column(grid, "stuName"));

@@ -1660,6 +1660,7 @@ namespace Client.EP.ShareClass
         /// </summary>
         protected void GetSaveInfoList()
         {
+            decimal amount;
             if (txtSilverNetName2.Text.Trim() == "")
             {
                 MessageBox.Show("户名不能为空!", "验证", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -1683,6 +1684,16 @@ namespace Client.EP.ShareClass
             else if (txtCostPrepaidBase1.Text.Trim() == "")
             {
                 MessageBox.Show("预付款保底额不能为空!", "验证", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                txtCostPrepaidBase1.Focus();
+            }
+            else if (!decimal.TryParse(txtCostRiskmarginCreditRating1.Text.Trim(), out amount))
+            {
+                MessageBox.Show("信用评估金额不是正确的金额!", "验证", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                txtCostRiskmarginCreditRating1.Focus();
+            }
+            else if (!decimal.TryParse(txtCostPrepaidBase1.Text.Trim(), out amount))
+            {
+                MessageBox.Show("预付款保底额不是正确的金额!", "验证", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 txtCostPrepaidBase1.Focus();
             }
             else
@@ -1729,9 +1740,9 @@ namespace Client.EP.ShareClass
                     ModifyObj.WriteUnit = BaseForm.userinfo.CompanyID;
                     LAccountModify.Add(ModifyObj);
                 }
-                // The amount field must already parse as a decimal. The KeyPress filter allows
-                // only digits and one dot, but a lone "." would still fail to parse. If no
-                // original amount was captured, the change is always logged.
+                // Both amount fields parse as decimals here: text that does not, such as a lone
+                // ".", was refused above. If no original amount was captured, the change is
+                // always logged.
                 if (Convert.ToDecimal(txtCostRiskmarginCreditRating1.Text.Trim()) != cost || cost == null)
                 {
                     ModifyObj = new D_Net_AccountModify();

@@ -1379,6 +1379,7 @@ namespace Client.EP.ShareClass
             this.pageModify.SingerPageRows = 20;
             this.pageModify.Size = new System.Drawing.Size(409, 22);
             this.pageModify.TabIndex = 23;
+            this.pageModify.PageClick += new Client.Pub.WinFormsUI.Controls.TurnPage.PageClickDelegate(this.pageModify_PageClick);
             // 
             // panel4
             // 

@@ -1175,6 +1175,7 @@ namespace Client.EP.ShareClass
         {
             GetSearchinfo();
             GetModifyInfo(1);
+            this.pageModify.init();
 
         }
         /// <summary>
@@ -1221,9 +1222,9 @@ namespace Client.EP.ShareClass
 
             Rxml = new IDReplace();
             SearchModifyObj.page = page;
-            // Page size and count flag come from turnPage1, the state tab's pager.
-            SearchModifyObj.pagecount = this.turnPage1.SingerPageRows;
-            SearchModifyObj.CountFlag = this.turnPage1.GetCountRowsState;
+            // Page size and count flag come from pageModify, the history tab's pager.
+            SearchModifyObj.pagecount = this.pageModify.SingerPageRows;
+            SearchModifyObj.CountFlag = this.pageModify.GetCountRowsState;
             try
             {
                 Result = IMISSetModifyRecordServices.SearchInfo(SearchModifyObj);
@@ -1265,10 +1266,10 @@ namespace Client.EP.ShareClass
                             break;
                     }
                 }
-                this.turnPage1.SetCurPageRows = Result.ListInfo.Length;
+                this.pageModify.SetCurPageRows = Result.ListInfo.Length;
                 if (SearchModifyObj.CountFlag)
                 {
-                    this.turnPage1.rowCountSet = Result.RowCount;
+                    this.pageModify.rowCountSet = Result.RowCount;
                 }
             }
             else
@@ -1276,6 +1277,14 @@ namespace Client.EP.ShareClass
                 MessageBox.Show("未查询到数据", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.dgvModifyRecord.DataSource = null;
             }
+        }
+
+        /// <summary>
+        /// The history pager fetches the requested page with the criteria of the last search.
+        /// </summary>
+        private void pageModify_PageClick(int page)
+        {
+            GetModifyInfo(page);
         }
         #endregion
 
