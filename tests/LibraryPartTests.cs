@@ -76,9 +76,10 @@ namespace Tests
                     Assert.Equal(1, EsaidControl.HavFlag);
                     StringBuilder received = (StringBuilder)typeof(EsaidControl).Assembly.GetType("Client.EP.ShareClass.EClass")
                         .GetField("builderVlue", Private).GetValue(typeof(EsaidControl).GetField("eClass", Private).GetValue(scale));
+                    // Each reading arrives in two parts, the next one begun before a tick.
                     for (int tick = 0; tick < 3; tick++)
                     {
-                        received.Append("+ 12.50kg\r\n");
+                        received.Append(tick == 0 ? "+ 12.50kg\r\n+ 12." : "50kg\r\n+ 12.");
                         Raise(scale, "timer1_Tick", null, EventArgs.Empty);
                     }
                     Assert.Equal(12.50m, EsaidControl.Hav);

@@ -96,7 +96,9 @@ namespace Client.EP.ShareClass
             string strWeight;
             lock (builderVlue)
             {
-                strWeight = builderVlue.ToString();
+                // Only whole readings are taken: the text up to the last line end (NewLine is
+                // "\r\n"). A reading still arriving stays in the buffer for the next call.
+                strWeight = builderVlue.ToString(0, builderVlue.ToString().LastIndexOf('\n') + 1);
             }
             if (strWeight.Length > 0)
             {
@@ -109,8 +111,8 @@ namespace Client.EP.ShareClass
             string strKg = string.Empty;
             if (str != null && str.Length > 1)
             {
-                // The text read is removed from the buffer only once at least two space-separated
-                // tokens exist; otherwise the text is kept so more data can join it.
+                // The whole readings taken are removed from the buffer only once at least two
+                // space-separated tokens exist; otherwise the text is kept so more data can join it.
                 lock (builderVlue)
                 {
                     builderVlue.Remove(0, strWeight.Length);
